@@ -1,0 +1,30 @@
+using Xunit;
+
+namespace ZalnoMex.Tests
+{
+    public class ReglasTests
+    {
+        [Fact]
+        public void Check_valida_email_y_numeros()
+        {
+            Assert.True(Check.EsEmail("ana.perez@correo.example"));
+            Assert.False(Check.EsEmail("ana.perez"));
+            Assert.True(Check.EsNumeroNatural("007"));
+            Assert.False(Check.EsNumeroNatural("000"));
+            Assert.True(Check.EsEntero("-12"));
+            Assert.False(Check.EsEntero("1-2"));
+            Assert.True(Check.EsNumero("-1.5"));
+            Assert.False(Check.EsNumero("1.2.3"));
+            Assert.True(Check.EsNumeroPositivo(".5"));
+            Assert.False(Check.EsNumeroPositivo("1."));
+        }
+
+        [Fact]
+        public void Utils_inicioComun_da_la_carpeta_comun()
+        {
+            Assert.Equal("/a", Utils.inicioComun("/a/x1", "/a/y2"));
+            Assert.Equal("/c/docs", Utils.inicioComun("/c/docs/fotos", "/c/docs/musica"));
+            Assert.Null(Utils.inicioComun("/a/b", "/a/b/c"));
+        }
+    }
+}
