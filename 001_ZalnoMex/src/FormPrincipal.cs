@@ -16,16 +16,11 @@ using TaskScheduler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
-using TaskScheduler.Generic;
 using Raccoom.Windows.Forms;
-using FileStreamWithArchive;
-using DevExpress.Data;
 using System.Security.Cryptography;
 using Shell32;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
-using DevExpress.XtraEditors.ViewInfo;
-using Starksoft.Net.Proxy;
 using Starksoft.Net.Ftp;
 using ActiveUp.Net.Mail;
 
@@ -33,9 +28,6 @@ namespace ZalnoMex
 {
     public partial class frmCopia : DevExpress.XtraEditors.XtraForm
     {
-        delegate void SetAnalisisLog(string log, bool highlight, bool error, bool local);
-        delegate void SetEnEjecucion(bool operacion);
-        delegate void SetLogRTF(string log, bool leer);
 
         private void bgLogs_DoWork(object sender, DoWorkEventArgs e)
         {

@@ -9,8 +9,6 @@ using System.Xml.Serialization;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using ActiveUp.Net.Mail;
-using ActiveUp.Net.Security;
-using ActiveUp.Net.Smtp;
 using System.Xml.XPath;
 using Starksoft.Net.Ftp;
 using C1.Win.C1Sizer;
@@ -20,7 +18,6 @@ using TaskScheduler;
 using Microsoft.Win32;
 using System.ComponentModel;
 using ZalnoMex.Properties;
-using BusyBar;
 
 namespace ZalnoMex
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Controls;
 
 using Microsoft.Win32;
 
-using Raccoom.TreeViewFolderBrowser;
 
 using C1.Win.C1Sizer; 
 

@@ -4,13 +4,10 @@ using System.Text;
 using System.IO;
 using System.Windows.Forms;
 using Raccoom.Windows.Forms;
-using Raccoom.Windows.Forms.FileSystem;
 using Drawing = System.Drawing;
 using TaskScheduler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Locker;
-using Utilidades_ManejoFicheros;
 
 namespace ZalnoMex
 {

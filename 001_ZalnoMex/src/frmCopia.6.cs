@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -16,8 +15,6 @@ using System.Windows.Forms;
 using Starksoft.Net.Ftp;
 
 using ActiveUp.Net.Mail;
-using ActiveUp.Net.Smtp;
-using ActiveUp.Net.Common;
 using ZalnoMex.Properties;
 using Raccoom.Windows.Forms;
 

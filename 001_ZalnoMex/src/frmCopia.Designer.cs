@@ -9,13 +9,9 @@ using System.Drawing;
 using Microsoft.Win32;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraBars;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.ViewInfo;
 using DevExpress.XtraLayout.Utils;
 using System.Threading;
 using System.Windows.Forms;
@@ -29,7 +25,6 @@ using TaskScheduler;
 using System.Collections.Specialized;
 
 using Raccoom.Windows.Forms;
-using Raccoom.Windows.Core;
 
 
 using Shell32;

@@ -12,10 +12,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Raccoom.Windows.Forms;
 using ZalnoMex.Properties;
-using ZalnoMex.ObjetosEstaticos;
 using System.Windows.Forms.BusyBar;
 using C1.Win.C1Sizer;
-using ZalnoMex.comun;
 
 
 
