@@ -117,7 +117,7 @@ namespace Starksoft.Net.Ftp
             }
             catch (WebException e)
             {
-                Answer(e.Response is FtpWebResponse response ? response.StatusDescription : e.Message);
+                Answer((e.Response as FtpWebResponse)?.StatusDescription ?? e.Message);
                 throw;
             }
         }

@@ -58,7 +58,7 @@ namespace TaskScheduler
         public short IdleWaitDeadlineMinutes { get; set; }
         public TimeSpan MaxRunTime { get; set; }
         public bool MaxRunTimeLimited => MaxRunTime > TimeSpan.Zero;
-        public ProcessPriorityClass Priority { get; set; }
+        public ProcessPriorityClass Priority { get; set; } = ProcessPriorityClass.Normal;
         public int ExitCode { get; }
         public DateTime MostRecentRunTime { get; }
         public DateTime NextRunTime { get; }
