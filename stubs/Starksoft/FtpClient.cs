@@ -1,4 +1,4 @@
-// Stands in for Starksoft.Net.Ftp: the FtpClient calls the program makes, each one an System.Net.FtpWebRequest
+// Stands in for Starksoft.Net.Ftp: the FtpClient calls the program makes, each one a System.Net.FtpWebRequest
 // (binary, passive or active as set) that logs in anew; every server answer is kept in LastResponse/LastResponseList.
 using System;
 using System.Collections.Generic;
