@@ -36,6 +36,14 @@ namespace DevExpress.XtraEditors
         SuperToolTip tip;
         public CheckEdit() { BackColor = Color.Transparent; Properties.Cambio = Aplicar; }
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+
+        /// <summary>Set through CheckState so that CheckStateChanged fires too (Mono's CheckBox.Checked raises only CheckedChanged).</summary>
+        public new bool Checked
+        {
+            get => base.Checked;
+            set => CheckState = value ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked;
+        }
+
         public object EditValue { get => Checked; set => Checked = Convert.ToBoolean(value); }
         public IStyleController StyleController { get; set; }
         public SuperToolTip SuperTip { get => tip; set { tip = value; SuperToolTip.Asignar(this, value); } }
@@ -95,6 +103,12 @@ namespace DevExpress.XtraEditors
             Format = DateTimePickerFormat.Time;
             ShowUpDown = true;
             hora = Value;
+            ValueChanged += (s, e) =>
+            {
+                if (Value.TimeOfDay == hora.TimeOfDay) return;
+                hora = hora.Date + Value.TimeOfDay;
+                EditValueChanged?.Invoke(this, e);
+            };
         }
 
         public RepositoryItemTimeEdit Properties { get; } = new RepositoryItemTimeEdit();
@@ -113,14 +127,6 @@ namespace DevExpress.XtraEditors
                 Value = DateTime.Today + value.TimeOfDay;
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
-        }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            if (Value.TimeOfDay == hora.TimeOfDay) return;
-            hora = hora.Date + Value.TimeOfDay;
-            EditValueChanged?.Invoke(this, e);
         }
     }
 
@@ -153,17 +159,16 @@ namespace DevExpress.XtraEditors
 
     public class TrackBarControl : TrackBar
     {
-        public TrackBarControl() { Properties.Cambio = Aplicar; }
+        public TrackBarControl()
+        {
+            Properties.Cambio = Aplicar;
+            ValueChanged += (s, e) => EditValueChanged?.Invoke(this, e);
+        }
+
         public RepositoryItemTrackBar Properties { get; } = new RepositoryItemTrackBar();
         public object EditValue { get => Value; set => Value = Convert.ToInt32(value); }
         public event EventHandler EditValueChanged;
         public IStyleController StyleController { get; set; }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            base.OnValueChanged(e);
-            EditValueChanged?.Invoke(this, e);
-        }
 
         void Aplicar()
         {
@@ -318,6 +323,13 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get => modo; set { modo = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; } }
         public SuperToolTip SuperTip { get => tip; set { tip = value; SuperToolTip.Asignar(this, value); } }
+
+        /// <summary>Room for the image beside the text, so an image-only label still shows its image.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size s = base.GetPreferredSize(proposedSize);
+            return Image == null ? s : new Size(s.Width + Image.Width, Math.Max(s.Height, Image.Height));
+        }
 
         void Aplicar()
         {
