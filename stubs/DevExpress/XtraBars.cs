@@ -103,7 +103,6 @@ namespace DevExpress.XtraBars
         internal void Construir(ToolStrip nuevo, Control form)
         {
             strip = nuevo;
-            strip.Text = Text;
             strip.Visible = visible;
             LinkPersistInfo.Poner(strip.Items, LinksPersistInfo);
             form.Controls.Add(strip);
