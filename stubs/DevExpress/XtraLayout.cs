@@ -112,7 +112,7 @@ namespace DevExpress.XtraLayout
         Point Interior(Point origen)
         {
             Rectangle r = Area(origen);
-            return GroupBordersVisible ? new Point(r.X + 2, r.Y + (TextVisible ? 20 : 2)) : r.Location;
+            return GroupBordersVisible ? new Point(r.X + 1, r.Y + (TextVisible ? 19 : 1)) : r.Location;
         }
 
         internal override void Colocar(LayoutControl lc, Point origen, bool visible)
@@ -130,7 +130,7 @@ namespace DevExpress.XtraLayout
                 Rectangle r = Spacing.Reducir(new Rectangle(origen + (Size)Location, Size));
                 g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
                 if (TextVisible)
-                    TextRenderer.DrawText(g, Text, lc.Font, new Rectangle(r.X + 4, r.Y + 1, r.Width - 8, 18), lc.ForeColor, TextFormatFlags.VerticalCenter);
+                    TextRenderer.DrawText(g, Text, lc.Font, new Rectangle(r.X + 4, r.Y, r.Width - 8, 19), lc.ForeColor, TextFormatFlags.VerticalCenter);
             }
             foreach (BaseLayoutItem item in Items)
                 item.Pintar(g, lc, Interior(origen));
@@ -140,6 +140,7 @@ namespace DevExpress.XtraLayout
     /// <summary>Places the controls of Root's items and paints their captions and group frames.</summary>
     public class LayoutControl : Panel, ISupportInitialize, IStyleController
     {
+        static readonly Point Margen = new Point(1, 1);
         LayoutControlGroup root;
         int init;
 
@@ -151,7 +152,7 @@ namespace DevExpress.XtraLayout
         internal void Acomodar()
         {
             if (root == null || init > 0) return;
-            root.Colocar(this, Point.Empty, true);
+            root.Colocar(this, Margen, true);
             Invalidate();
         }
 
@@ -164,7 +165,7 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            root?.Pintar(e.Graphics, this, Point.Empty);
+            root?.Pintar(e.Graphics, this, Margen);
         }
     }
 }
