@@ -65,12 +65,18 @@ namespace DevExpress.XtraBars
         internal BarItem Item { get; }
         internal bool BeginGroup { get; }
 
+        static bool Mostrados(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem i in items) if (i.Available) return true;
+            return false;
+        }
+
         /// <summary>Puts the links' items (and their sub-menus) into a strip, with a separator before each group.</summary>
         internal static void Poner(ToolStripItemCollection destino, List<LinkPersistInfo> links)
         {
             foreach (LinkPersistInfo link in links)
             {
-                if (link.BeginGroup && destino.Count > 0) destino.Add(new ToolStripSeparator());
+                if (link.BeginGroup && Mostrados(destino)) destino.Add(new ToolStripSeparator());
                 destino.Add(link.Item.elemento);
                 if (link.Item is BarSubItem sub) Poner(((ToolStripMenuItem)sub.elemento).DropDownItems, sub.LinksPersistInfo);
             }

@@ -96,9 +96,8 @@ namespace DevExpress.XtraLayout
         internal override void Pintar(Graphics g, LayoutControl lc, Point origen)
         {
             if (!TextVisible || Visibility == LayoutVisibility.Never) return;
-            Rectangle r = Area(origen);
-            r.Width = TextSize.Width;
-            if (Control != null) r.Height = Control.Height;
+            Rectangle r = Spacing.Reducir(new Rectangle(origen + (Size)Location, Size));
+            r = new Rectangle(r.X + Padding.Left, r.Y, TextSize.Width, r.Height);
             TextRenderer.DrawText(g, Text, lc.Font, r, lc.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }
@@ -144,7 +143,12 @@ namespace DevExpress.XtraLayout
         LayoutControlGroup root;
         int init;
 
-        public LayoutControl() { SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true); }
+        public LayoutControl()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            AutoScroll = true;
+        }
+
         public LayoutControlGroup Root { get => root; set { root = value; Acomodar(); } }
         public void BeginInit() { init++; }
         public void EndInit() { init--; Acomodar(); }
@@ -152,7 +156,8 @@ namespace DevExpress.XtraLayout
         internal void Acomodar()
         {
             if (root == null || init > 0) return;
-            root.Colocar(this, Margen, true);
+            AutoScrollMinSize = root.Size + new Size(2 * Margen.X, 2 * Margen.Y);
+            root.Colocar(this, Origen, true);
             Invalidate();
         }
 
@@ -162,10 +167,19 @@ namespace DevExpress.XtraLayout
             Acomodar();
         }
 
+        /// <summary>Where the root group goes: the margin, moved by the scroll position when the items don't fit.</summary>
+        Point Origen => Margen + (Size)AutoScrollPosition;
+
+        protected override void OnScroll(ScrollEventArgs se)
+        {
+            base.OnScroll(se);
+            Invalidate();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            root?.Pintar(e.Graphics, this, Margen);
+            root?.Pintar(e.Graphics, this, Origen);
         }
     }
 }
