@@ -6,7 +6,7 @@ namespace DevExpress.LookAndFeel
         public static readonly UserLookAndFeel Default = new UserLookAndFeel();
         public UserLookAndFeel ActiveLookAndFeel => this;
         public string SkinName { get; set; }
-        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseDefaultLookAndFeel { get; set; }
         public bool UseWindowsXPTheme { get; set; }
     }
 }

@@ -7,11 +7,11 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Numeric }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum Locations { Default, Left }
 
     /// <summary>Base of the settings objects: tells its owner when a value changes.</summary>
     public class Notificador

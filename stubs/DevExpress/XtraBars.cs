@@ -10,7 +10,7 @@ namespace DevExpress.XtraBars
     public enum BarButtonStyle { Default, Check }
     public enum BarCanDockStyle { All, Bottom }
     public enum BarDockStyle { None, Top, Bottom }
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Default, Right }
     public enum BarItemVisibility { Always, Never }
 
     public class ItemClickEventArgs : EventArgs { }

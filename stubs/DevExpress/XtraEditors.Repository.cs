@@ -79,7 +79,7 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public bool ReadOnly { get => readOnly; set => Set(ref readOnly, value); }
-        public bool AllowFocused { get; set; } = true;
+        public bool AllowFocused { get; set; }
         public BorderStyles BorderStyle { get => borderStyle; set => Set(ref borderStyle, value); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         void ISupportInitialize.BeginInit() { }
@@ -116,7 +116,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         decimal maxValue, minValue;
-        public bool IsFloatValue { get; set; } = true;
+        public bool IsFloatValue { get; set; }
         public decimal MaxValue { get => maxValue; set => Set(ref maxValue, value); }
         public decimal MinValue { get => minValue; set => Set(ref minValue, value); }
     }
@@ -131,7 +131,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         bool showTitle;
         public bool ShowTitle { get => showTitle; set => Set(ref showTitle, value); }
-        public int Step { get; set; } = 10;
+        public int Step { get; set; }
     }
 
     public class RepositoryItemTrackBar : RepositoryItem

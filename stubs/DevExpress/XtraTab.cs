@@ -14,19 +14,13 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
-        {
-            PrevPage = prevPage;
-            Page = page;
-        }
-
-        public XtraTabPage PrevPage { get; }
+        public TabPageChangedEventArgs(XtraTabPage page) { Page = page; }
         public XtraTabPage Page { get; }
     }
 
     public class TabPageChangingEventArgs : TabPageChangedEventArgs
     {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
+        public TabPageChangingEventArgs(XtraTabPage page) : base(page) { }
     }
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
@@ -91,11 +85,10 @@ namespace DevExpress.XtraTab
             set
             {
                 if (value == seleccionada) return;
-                XtraTabPage anterior = seleccionada;
-                if (init == 0) SelectedPageChanging?.Invoke(this, new TabPageChangingEventArgs(anterior, value));
+                if (init == 0) SelectedPageChanging?.Invoke(this, new TabPageChangingEventArgs(value));
                 seleccionada = value;
                 Actualizar();
-                if (init == 0) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(anterior, value));
+                if (init == 0) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(value));
             }
         }
 
