@@ -122,6 +122,7 @@ namespace DevExpress.XtraTab
 
         protected override void OnLayout(LayoutEventArgs e)
         {
+            base.OnLayout(e);
             int alto = ConCabecera ? AltoCabecera : 0;
             foreach (XtraTabPage p in TabPages.lista) p.SetBounds(0, alto, Width, Height - alto);
         }
