@@ -1153,6 +1153,7 @@ namespace ZalnoMex
                 //1. Comprobar que existen todas las claves e informacion de configuracion necesarios
                 //2. Generar cualquier archivo necesario
                 ZalnoMexMain.crearKnownHosts();
+                Directory.CreateDirectory(Application.StartupPath + "\\logs");
                 ZalnoMexMain.crearListaFiltros();
                 ZalnoMexMain.crearClaveUsuario();
                 ZalnoMexMain.crearArchivoSSH();
