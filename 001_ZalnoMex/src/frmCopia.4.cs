@@ -559,9 +559,10 @@ namespace ZalnoMex
             // Reverses Traducir for paths such as "/c/docs": text before the first "/" is dropped,
             // slashes become backslashes, the leading one is removed and a colon is put after the
             // first character, giving "c:\docs". An input with no "/" throws on the first
-            // Substring.
+            // Substring. A path with no drive letter, such as "/home/ana", comes back as it is.
             string resultado = arg;
             resultado = resultado.Substring(resultado.IndexOf("/"));
+            if (resultado.Length > 2 && resultado[2] != '/') return resultado;
             resultado = resultado.Replace("/", "\\");
             resultado = resultado.Substring(1);
             resultado = resultado.Substring(0, 1) + ":" + resultado.Substring(1);

@@ -43,17 +43,19 @@ namespace ZalnoMex
                 "\r\n   Restante:" + restante +
                 "\r\n   Encontrado:" + encontrado +
                 "\r\n   Marcado:" + marcado);
+            // Una carpeta especial que este sistema no tiene llega vacía: no hay nada que marcar.
+            if (rutaOriginal.Length == 0) return;
             if(unidad == null)
             {
                 // compruébese primero que exista la unidad de disco
                 bool encontradoB = false;
                 // The trailing backslash makes every remaining segment end in "\", which the else
-                // branch relies on to cut one segment per call.
-                restante = restante.ToLower() + "\\";
-                // The path must have a colon at index 1 or later, or Substring throws. For
-                // "C:\docs\fotos", restante becomes "c:\docs\fotos\", unidad becomes "c:" and,
-                // after the next line, restante becomes "docs\fotos\".
-                unidad = restante.Substring(restante.IndexOf(":") - 1, 2).ToLower();
+                // branch relies on to cut one segment per call. A "/" counts as "\".
+                restante = restante.ToLower().Replace("/", "\\") + "\\";
+                // For "C:\docs\fotos", restante becomes "c:\docs\fotos\", unidad becomes "c:" and,
+                // after the next line, restante becomes "docs\fotos\". A path without a drive, such as
+                // "/home/ana", has the root "\" as its unidad.
+                unidad = restante.IndexOf(":") > 0 ? restante.Substring(restante.IndexOf(":") - 1, 2).ToLower() : "\\";
                 // retirar la primera parte de restante
                 if (restante.IndexOf("\\") > -1) restante = restante.Substring(restante.IndexOf("\\") + 1);
                 else restante = "\\";
@@ -66,7 +68,7 @@ namespace ZalnoMex
                     // recursive call leaves the matched node expanded.
                     t.Collapse();
                     FolderItem f = (FolderItem)t.Tag;
-                    string fPath = f.Path.ToLower();
+                    string fPath = f.Path.ToLower().Replace("/", "\\");
                     // This skips any node whose path has a second backslash after the first, such
                     // as "c:\docs\fotos". Only drive roots and their direct children are compared
                     // at this level.
@@ -139,7 +141,7 @@ namespace ZalnoMex
                 {
                     TreeNode t = (TreeNode)o;
                     FolderItem f = (FolderItem)t.Tag;
-                    string fPath = f.Path.ToLower();
+                    string fPath = f.Path.ToLower().Replace("/", "\\");
                     SelectiveDebug.WriteLine("+nombr+" + t.FullPath);
                     SelectiveDebug.WriteLine("-rutaf-" + fPath);
                     // This is a prefix test. At the last segment the exact Equals below decides,
