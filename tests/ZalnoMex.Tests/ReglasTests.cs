@@ -26,5 +26,18 @@ namespace ZalnoMex.Tests
             Assert.Equal("/c/docs", Utils.inicioComun("/c/docs/fotos", "/c/docs/musica"));
             Assert.Null(Utils.inicioComun("/a/b", "/a/b/c"));
         }
+
+        [Fact]
+        public void Traducir_pasa_rutas_de_unidad_a_la_forma_del_filtro()
+        {
+            Assert.Equal("/c/Docs", frmCopia.Traducir("C:\\Docs\\"));
+            Assert.Equal("/home/ana/docs", frmCopia.Traducir("/home/ana/docs/"));
+        }
+
+        [Fact]
+        public void quitarCharsProblematicos_limpia_el_nombre_de_usuario()
+        {
+            Assert.Equal("jose_penya", ZalnoMexMain.quitarCharsProblematicos("josé peña"));
+        }
     }
 }

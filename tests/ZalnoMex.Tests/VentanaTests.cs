@@ -1,0 +1,24 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraTab;
+using Xunit;
+
+namespace ZalnoMex.Tests
+{
+    public class VentanaTests
+    {
+        [Fact]
+        public void Menu_Vistas_Informes_muestra_los_informes()
+        {
+            using (frmCopia f = Programa.NuevaVentana())
+            {
+                f.adaptarParaWizardInicial(false);
+                ToolStripMenuItem vistas = f.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(m => m.Text == "&Vistas");
+                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "&Informes de copia").PerformClick();
+
+                XtraTabControl pestanas = Programa.Campo<XtraTabControl>(f, "xTab1");
+                Assert.Same(Programa.Campo<XtraTabPage>(f, "xTabInformes"), pestanas.SelectedTabPage);
+            }
+        }
+    }
+}
