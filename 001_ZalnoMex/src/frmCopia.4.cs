@@ -298,8 +298,6 @@ namespace ZalnoMex
                     fileSalida.Write(txtConfiguracion.Text);
                     fileSalida.WriteLine("########### FILTROS BASE GENERADOS AUTOMATICAMENTE ###########");
 
-                    // The internet cache is always excluded, whatever the exclusion tree holds.
-                    fileSalida.WriteLine("- " + Traducir(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache)) + "/*");
                     if (Properties.Settings.Default.isExhaustiva)
                     {
                         DriveInfo[] discos = DriveInfo.GetDrives();
@@ -309,6 +307,9 @@ namespace ZalnoMex
                                 fileSalida.WriteLine("+ " + Traducir((disco.Name).ToLower()) + "/*");
                         }
                     }
+                    // The internet cache is always excluded, whatever the exclusion tree holds. It comes
+                    // after the drives: on a system without one it reads "- /*", which would hide them.
+                    fileSalida.WriteLine("- " + Traducir(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache)) + "/*");
 
                     foreach (string letra in Constantes.letras) fileSalida.WriteLine("- /" + letra + "/*");
 
