@@ -20,5 +20,16 @@ namespace ZalnoMex.Tests
                 Assert.Same(Programa.Campo<XtraTabPage>(f, "xTabInformes"), pestanas.SelectedTabPage);
             }
         }
+
+        [Fact]
+        public void Primer_arranque_sin_ajustes_llega_al_asistente()
+        {
+            Properties.Settings.Default.Reset();
+            using (frmCopia f = Programa.NuevaVentana())
+            {
+                f.adaptarParaWizardInicial(true);
+                Assert.Same(Programa.Campo<XtraTabPage>(f, "xTabWizard0"), Programa.Campo<XtraTabControl>(f, "xTab1").SelectedTabPage);
+            }
+        }
     }
 }
