@@ -1144,6 +1144,8 @@ namespace ZalnoMex
                         if (String.IsNullOrEmpty(ZalnoMex.Properties.Settings.Default.TipoDebug) && args[p].ToLower().Equals("--debugfichero")) ZalnoMex.Properties.Settings.Default.TipoDebug = "Fichero";
                     }
                 }
+                //Mono crea el contexto de sincronización de los BackgroundWorker en el hilo del primer control: que sea este y no el del splash
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 if (!isDirectCopy) startSplash();
 
                 String nombreUsuario = quitarCharsProblematicos(Environment.UserName.ToLower());
