@@ -24,10 +24,10 @@ namespace ZalnoMex
                 Properties.Settings.Default.dirCopiaLocal = txtCopiaLocal.Text;
                 Properties.Settings.Default.Save();
             }
-            else if ((txtCopiaLocal.Text.Trim().Length == 0) || (txtCopiaLocal.Text.IndexOf(":") < 0))
+            else if ((txtCopiaLocal.Text.Trim().Length == 0) || !Path.IsPathRooted(txtCopiaLocal.Text))
             {
-                // Cancelling keeps the previous path if it has a drive colon; otherwise local copy
-                // is switched off.
+                // Cancelling keeps the previous path if it is absolute; otherwise local copy is
+                // switched off.
                 chkCopiaLocal.Checked = false;
             }
         }
@@ -36,10 +36,10 @@ namespace ZalnoMex
         {
             txtCopiaLocal.Enabled = chkCopiaLocal.CheckState.Equals(CheckState.Checked);
             btnExaminar.Enabled = chkCopiaLocal.CheckState.Equals(CheckState.Checked);
-            // Opens the folder dialog when local copy is turned on without a path containing ":".
+            // Opens the folder dialog when local copy is turned on without an absolute path.
             // Cancelling there unchecks the box, which re-enters this handler with Checked false,
             // so it does not loop.
-            if ((chkCopiaLocal.Checked) && ((txtCopiaLocal.Text.Trim().Length == 0) || (txtCopiaLocal.Text.IndexOf(":") < 0))) btnExaminar_Click(null, null);
+            if ((chkCopiaLocal.Checked) && ((txtCopiaLocal.Text.Trim().Length == 0) || !Path.IsPathRooted(txtCopiaLocal.Text))) btnExaminar_Click(null, null);
         }
 
         private void chkCopiaRemota_CheckStateChanged(object sender, EventArgs e)
