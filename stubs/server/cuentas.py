@@ -38,6 +38,8 @@ def crear(peticion):
     with open(peticion) as f:
         email, empresa, equipo, clave = re.match(r'(\S+) (.*) (\S+) ((?:ssh|ecdsa)-.*)', f.read()).groups()
     pw = open(peticion + '.pass').read().strip() if os.path.exists(peticion + '.pass') else ''
+    if not pw:  # the client deletes <name>.pass with <name>.ok, given or not
+        open(peticion + '.pass', 'w').close()
     cuenta = email + '_a'
     if os.path.exists(ruta(cuenta) + '.cuenta'):
         datos = leer(cuenta)
