@@ -176,7 +176,7 @@ namespace ZalnoMex
             this.btnExaminar.Name = "btnExaminar";
             this.btnExaminar.Size = new System.Drawing.Size(133, 23);
             this.btnExaminar.StyleController = this.formularioConfig;
-            this.btnExaminar.TabIndex = 18;
+            this.btnExaminar.TabIndex = 14;
             this.btnExaminar.Text = "Examinar...";
             this.btnExaminar.Click += new System.EventHandler(this.btnExaminar_Click);
             // 
@@ -186,7 +186,7 @@ namespace ZalnoMex
             this.txtCopiaLocal.Name = "txtCopiaLocal";
             this.txtCopiaLocal.Size = new System.Drawing.Size(421, 20);
             this.txtCopiaLocal.StyleController = this.formularioConfig;
-            this.txtCopiaLocal.TabIndex = 17;
+            this.txtCopiaLocal.TabIndex = 13;
             // 
             // chkCopiaRemota
             // 
@@ -196,7 +196,7 @@ namespace ZalnoMex
             this.chkCopiaRemota.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.chkCopiaRemota.Size = new System.Drawing.Size(818, 20);
             this.chkCopiaRemota.StyleController = this.formularioConfig;
-            this.chkCopiaRemota.TabIndex = 19;
+            this.chkCopiaRemota.TabIndex = 15;
             this.chkCopiaRemota.CheckStateChanged += new System.EventHandler(this.chkCopiaRemota_CheckStateChanged);
             // 
             // chkCopiaLocal
@@ -207,17 +207,17 @@ namespace ZalnoMex
             this.chkCopiaLocal.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.chkCopiaLocal.Size = new System.Drawing.Size(818, 20);
             this.chkCopiaLocal.StyleController = this.formularioConfig;
-            this.chkCopiaLocal.TabIndex = 16;
+            this.chkCopiaLocal.TabIndex = 12;
             this.chkCopiaLocal.CheckStateChanged += new System.EventHandler(this.chkCopiaLocal_CheckStateChanged);
             // 
             // txtOldPassword
             // 
-            this.txtOldPassword.Location = new System.Drawing.Point(261, 187);
+            this.txtOldPassword.Location = new System.Drawing.Point(261, 157);
             this.txtOldPassword.Name = "txtOldPassword";
             this.txtOldPassword.Properties.PasswordChar = '*';
             this.txtOldPassword.Size = new System.Drawing.Size(570, 20);
             this.txtOldPassword.StyleController = this.formularioConfig;
-            this.txtOldPassword.TabIndex = 13;
+            this.txtOldPassword.TabIndex = 7;
             // 
             // chkAlertaQuota
             // 
@@ -227,27 +227,27 @@ namespace ZalnoMex
             this.chkAlertaQuota.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.chkAlertaQuota.Size = new System.Drawing.Size(425, 20);
             this.chkAlertaQuota.StyleController = this.formularioConfig;
-            this.chkAlertaQuota.TabIndex = 21;
+            this.chkAlertaQuota.TabIndex = 17;
             // 
             // chkSplash
             // 
-            this.chkSplash.Location = new System.Drawing.Point(7, 127);
+            this.chkSplash.Location = new System.Drawing.Point(7, 97);
             this.chkSplash.Name = "chkSplash";
             this.chkSplash.Properties.Caption = "Mostrar la pantalla de presentación al iniciar";
             this.chkSplash.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.chkSplash.Size = new System.Drawing.Size(407, 20);
             this.chkSplash.StyleController = this.formularioConfig;
-            this.chkSplash.TabIndex = 10;
+            this.chkSplash.TabIndex = 4;
             // 
             // chkLogsPorEmail
             // 
-            this.chkLogsPorEmail.Location = new System.Drawing.Point(424, 97);
+            this.chkLogsPorEmail.Location = new System.Drawing.Point(424, 67);
             this.chkLogsPorEmail.Name = "chkLogsPorEmail";
             this.chkLogsPorEmail.Properties.Caption = "Enviar los informes de copia por correo electrónico";
             this.chkLogsPorEmail.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.chkLogsPorEmail.Size = new System.Drawing.Size(407, 20);
             this.chkLogsPorEmail.StyleController = this.formularioConfig;
-            this.chkLogsPorEmail.TabIndex = 9;
+            this.chkLogsPorEmail.TabIndex = 3;
             // 
             // chkAlertaExpire
             // 
@@ -257,11 +257,11 @@ namespace ZalnoMex
             this.chkAlertaExpire.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.chkAlertaExpire.Size = new System.Drawing.Size(383, 20);
             this.chkAlertaExpire.StyleController = this.formularioConfig;
-            this.chkAlertaExpire.TabIndex = 20;
+            this.chkAlertaExpire.TabIndex = 16;
             // 
             // spinLogAutoClean
             // 
-            this.spinLogAutoClean.Location = new System.Drawing.Point(261, 97);
+            this.spinLogAutoClean.Location = new System.Drawing.Point(261, 67);
             this.spinLogAutoClean.MaximumSize = new System.Drawing.Size(80, 0);
             this.spinLogAutoClean.Name = "spinLogAutoClean";
             this.spinLogAutoClean.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -279,11 +279,11 @@ namespace ZalnoMex
             0});
             this.spinLogAutoClean.Size = new System.Drawing.Size(80, 20);
             this.spinLogAutoClean.StyleController = this.formularioConfig;
-            this.spinLogAutoClean.TabIndex = 8;
+            this.spinLogAutoClean.TabIndex = 2;
             // 
             // txtEmpresaPassword2
             // 
-            this.txtEmpresaPassword2.Location = new System.Drawing.Point(678, 127);
+            this.txtEmpresaPassword2.Location = new System.Drawing.Point(678, 217);
             this.txtEmpresaPassword2.Name = "txtEmpresaPassword2";
             this.txtEmpresaPassword2.Properties.PasswordChar = '*';
             this.txtEmpresaPassword2.Size = new System.Drawing.Size(153, 20);
@@ -292,16 +292,16 @@ namespace ZalnoMex
             // 
             // txtEmpresaPassword
             // 
-            this.txtEmpresaPassword.Location = new System.Drawing.Point(678, 67);
+            this.txtEmpresaPassword.Location = new System.Drawing.Point(678, 187);
             this.txtEmpresaPassword.Name = "txtEmpresaPassword";
             this.txtEmpresaPassword.Properties.PasswordChar = '*';
             this.txtEmpresaPassword.Size = new System.Drawing.Size(153, 20);
             this.txtEmpresaPassword.StyleController = this.formularioConfig;
-            this.txtEmpresaPassword.TabIndex = 7;
+            this.txtEmpresaPassword.TabIndex = 9;
             // 
             // spinLifetime
             // 
-            this.spinLifetime.Location = new System.Drawing.Point(261, 157);
+            this.spinLifetime.Location = new System.Drawing.Point(261, 127);
             this.spinLifetime.MaximumSize = new System.Drawing.Size(80, 0);
             this.spinLifetime.Name = "spinLifetime";
             this.spinLifetime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -319,7 +319,7 @@ namespace ZalnoMex
             0});
             this.spinLifetime.Size = new System.Drawing.Size(80, 20);
             this.spinLifetime.StyleController = this.formularioConfig;
-            this.spinLifetime.TabIndex = 12;
+            this.spinLifetime.TabIndex = 6;
             // 
             // trackBandwidth
             // 
@@ -328,17 +328,17 @@ namespace ZalnoMex
             this.trackBandwidth.Properties.Maximum = 100;
             this.trackBandwidth.Size = new System.Drawing.Size(51, 91);
             this.trackBandwidth.StyleController = this.formularioConfig;
-            this.trackBandwidth.TabIndex = 23;
+            this.trackBandwidth.TabIndex = 19;
             this.trackBandwidth.EditValueChanged += new System.EventHandler(this.trackBandwidth_EditValueChanged);
             // 
             // txtPassword2
             // 
-            this.txtPassword2.Location = new System.Drawing.Point(678, 217);
+            this.txtPassword2.Location = new System.Drawing.Point(261, 217);
             this.txtPassword2.Name = "txtPassword2";
             this.txtPassword2.Properties.PasswordChar = '*';
             this.txtPassword2.Size = new System.Drawing.Size(153, 20);
             this.txtPassword2.StyleController = this.formularioConfig;
-            this.txtPassword2.TabIndex = 15;
+            this.txtPassword2.TabIndex = 10;
             // 
             // txtEmpresa
             // 
@@ -346,17 +346,17 @@ namespace ZalnoMex
             this.txtEmpresa.Name = "txtEmpresa";
             this.txtEmpresa.Size = new System.Drawing.Size(570, 20);
             this.txtEmpresa.StyleController = this.formularioConfig;
-            this.txtEmpresa.TabIndex = 5;
+            this.txtEmpresa.TabIndex = 1;
             this.txtEmpresa.TextChanged += new System.EventHandler(this.txtEmpresa_TextChanged);
             // 
             // txtPassword
             // 
-            this.txtPassword.Location = new System.Drawing.Point(261, 217);
+            this.txtPassword.Location = new System.Drawing.Point(261, 187);
             this.txtPassword.Name = "txtPassword";
             this.txtPassword.Properties.PasswordChar = '*';
             this.txtPassword.Size = new System.Drawing.Size(153, 20);
             this.txtPassword.StyleController = this.formularioConfig;
-            this.txtPassword.TabIndex = 14;
+            this.txtPassword.TabIndex = 8;
             this.txtPassword.TextChanged += new System.EventHandler(this.txtPassword_TextChanged);
             // 
             // lblPorcentaje
@@ -365,7 +365,7 @@ namespace ZalnoMex
             this.lblPorcentaje.Name = "lblPorcentaje";
             this.lblPorcentaje.Size = new System.Drawing.Size(91, 91);
             this.lblPorcentaje.StyleController = this.formularioConfig;
-            this.lblPorcentaje.TabIndex = 24;
+            this.lblPorcentaje.TabIndex = 20;
             this.lblPorcentaje.Text = "0 %";
             // 
             // radioADSL
@@ -373,22 +373,22 @@ namespace ZalnoMex
             this.radioADSL.Location = new System.Drawing.Point(264, 416);
             this.radioADSL.Name = "radioADSL";
             this.radioADSL.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(37, "ADSL 1 Mb"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(40, "ADSL 3 o 6 Mb"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(100, "ADSL 10 o 20 Mb"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(375, "Cable o fibra")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(32, "ADSL 1 Mb"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(64, "ADSL 3 o 6 Mb"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(128, "ADSL 10 o 20 Mb"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(384, "Cable o fibra")});
             this.radioADSL.Size = new System.Drawing.Size(130, 91);
             this.radioADSL.StyleController = this.formularioConfig;
-            this.radioADSL.TabIndex = 22;
+            this.radioADSL.TabIndex = 18;
             this.radioADSL.SelectedIndexChanged += new System.EventHandler(this.radioADSL_SelectedIndexChanged);
             // 
             // txtUsuario
             // 
-            this.txtUsuario.Location = new System.Drawing.Point(261, 67);
+            this.txtUsuario.Location = new System.Drawing.Point(678, 97);
             this.txtUsuario.Name = "txtUsuario";
             this.txtUsuario.Size = new System.Drawing.Size(153, 20);
             this.txtUsuario.StyleController = this.formularioConfig;
-            this.txtUsuario.TabIndex = 6;
+            this.txtUsuario.TabIndex = 5;
             this.txtUsuario.TextChanged += new System.EventHandler(this.txtUsuario_TextChanged);
             // 
             // txtEmail
@@ -397,7 +397,7 @@ namespace ZalnoMex
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Size = new System.Drawing.Size(570, 20);
             this.txtEmail.StyleController = this.formularioConfig;
-            this.txtEmail.TabIndex = 4;
+            this.txtEmail.TabIndex = 0;
             this.txtEmail.TextChanged += new System.EventHandler(this.txtEmail_TextChanged);
             // 
             // formularioConfigGrupo1
@@ -442,10 +442,10 @@ namespace ZalnoMex
             // 
             this.lcTxtPassword.Control = this.txtPassword;
             this.lcTxtPassword.CustomizationFormText = "Nueva contraseña:";
-            this.lcTxtPassword.Location = new System.Drawing.Point(0, 210);
+            this.lcTxtPassword.Location = new System.Drawing.Point(0, 180);
             this.lcTxtPassword.Name = "lcTxtPassword";
             this.lcTxtPassword.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
-            this.lcTxtPassword.Size = new System.Drawing.Size(417, 31);
+            this.lcTxtPassword.Size = new System.Drawing.Size(417, 30);
             this.lcTxtPassword.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
             this.lcTxtPassword.Text = "Nueva contraseña:";
             this.lcTxtPassword.TextSize = new System.Drawing.Size(249, 20);
@@ -466,7 +466,7 @@ namespace ZalnoMex
             // 
             this.lcTxtPassword2.Control = this.txtPassword2;
             this.lcTxtPassword2.CustomizationFormText = "Repita la nueva contraseña:";
-            this.lcTxtPassword2.Location = new System.Drawing.Point(417, 210);
+            this.lcTxtPassword2.Location = new System.Drawing.Point(0, 210);
             this.lcTxtPassword2.Name = "lcTxtPassword2";
             this.lcTxtPassword2.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.lcTxtPassword2.Size = new System.Drawing.Size(417, 31);
@@ -478,7 +478,7 @@ namespace ZalnoMex
             // 
             this.layoutControlItem13.Control = this.txtEmpresaPassword;
             this.layoutControlItem13.CustomizationFormText = "Contraseña de empresa:";
-            this.layoutControlItem13.Location = new System.Drawing.Point(417, 60);
+            this.layoutControlItem13.Location = new System.Drawing.Point(417, 180);
             this.layoutControlItem13.Name = "layoutControlItem13";
             this.layoutControlItem13.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.layoutControlItem13.Size = new System.Drawing.Size(417, 30);
@@ -491,10 +491,10 @@ namespace ZalnoMex
             // 
             this.layoutControlItem14.Control = this.txtEmpresaPassword2;
             this.layoutControlItem14.CustomizationFormText = "Repita la contraseña de empresa:";
-            this.layoutControlItem14.Location = new System.Drawing.Point(417, 120);
+            this.layoutControlItem14.Location = new System.Drawing.Point(417, 210);
             this.layoutControlItem14.Name = "layoutControlItem14";
             this.layoutControlItem14.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
-            this.layoutControlItem14.Size = new System.Drawing.Size(417, 30);
+            this.layoutControlItem14.Size = new System.Drawing.Size(417, 31);
             this.layoutControlItem14.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
             this.layoutControlItem14.Text = "Repita la contraseña de empresa:";
             this.layoutControlItem14.TextSize = new System.Drawing.Size(249, 20);
@@ -503,20 +503,20 @@ namespace ZalnoMex
             // lcSpinLifetime
             // 
             this.lcSpinLifetime.Control = this.spinLifetime;
-            this.lcSpinLifetime.CustomizationFormText = "Días que se conservan los cambios en el servidor:";
-            this.lcSpinLifetime.Location = new System.Drawing.Point(0, 150);
+            this.lcSpinLifetime.CustomizationFormText = "Días de historial en el servidor:";
+            this.lcSpinLifetime.Location = new System.Drawing.Point(0, 120);
             this.lcSpinLifetime.Name = "lcSpinLifetime";
             this.lcSpinLifetime.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.lcSpinLifetime.Size = new System.Drawing.Size(834, 30);
             this.lcSpinLifetime.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-            this.lcSpinLifetime.Text = "Días que se conservan los cambios en el servidor:";
+            this.lcSpinLifetime.Text = "Días de historial en el servidor:";
             this.lcSpinLifetime.TextSize = new System.Drawing.Size(249, 20);
             // 
             // lcSpinLogAutoClean
             // 
             this.lcSpinLogAutoClean.Control = this.spinLogAutoClean;
             this.lcSpinLogAutoClean.CustomizationFormText = "Días que se guardan los informes de copia:";
-            this.lcSpinLogAutoClean.Location = new System.Drawing.Point(0, 90);
+            this.lcSpinLogAutoClean.Location = new System.Drawing.Point(0, 60);
             this.lcSpinLogAutoClean.Name = "lcSpinLogAutoClean";
             this.lcSpinLogAutoClean.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.lcSpinLogAutoClean.Size = new System.Drawing.Size(417, 30);
@@ -528,7 +528,7 @@ namespace ZalnoMex
             // 
             this.lcTxtUsuario.Control = this.txtUsuario;
             this.lcTxtUsuario.CustomizationFormText = "Usuario:";
-            this.lcTxtUsuario.Location = new System.Drawing.Point(0, 60);
+            this.lcTxtUsuario.Location = new System.Drawing.Point(417, 90);
             this.lcTxtUsuario.Name = "lcTxtUsuario";
             this.lcTxtUsuario.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.lcTxtUsuario.Size = new System.Drawing.Size(417, 30);
@@ -540,20 +540,20 @@ namespace ZalnoMex
             // lcTxtOldPassword
             // 
             this.lcTxtOldPassword.Control = this.txtOldPassword;
-            this.lcTxtOldPassword.CustomizationFormText = "Contraseña actual (para cambiar contraseña o días):";
-            this.lcTxtOldPassword.Location = new System.Drawing.Point(0, 180);
+            this.lcTxtOldPassword.CustomizationFormText = "Contraseña actual:";
+            this.lcTxtOldPassword.Location = new System.Drawing.Point(0, 150);
             this.lcTxtOldPassword.Name = "lcTxtOldPassword";
             this.lcTxtOldPassword.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.lcTxtOldPassword.Size = new System.Drawing.Size(834, 30);
             this.lcTxtOldPassword.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
-            this.lcTxtOldPassword.Text = "Contraseña actual (para cambiar contraseña o días):";
+            this.lcTxtOldPassword.Text = "Contraseña actual:";
             this.lcTxtOldPassword.TextSize = new System.Drawing.Size(249, 20);
             // 
             // layoutControlItem2
             // 
             this.layoutControlItem2.Control = this.chkLogsPorEmail;
             this.layoutControlItem2.CustomizationFormText = "layoutControlItem2";
-            this.layoutControlItem2.Location = new System.Drawing.Point(417, 90);
+            this.layoutControlItem2.Location = new System.Drawing.Point(417, 60);
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.layoutControlItem2.Size = new System.Drawing.Size(417, 30);
@@ -567,7 +567,7 @@ namespace ZalnoMex
             // 
             this.layoutControlItem12.Control = this.chkSplash;
             this.layoutControlItem12.CustomizationFormText = "layoutControlItem12";
-            this.layoutControlItem12.Location = new System.Drawing.Point(0, 120);
+            this.layoutControlItem12.Location = new System.Drawing.Point(0, 90);
             this.layoutControlItem12.Name = "layoutControlItem12";
             this.layoutControlItem12.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
             this.layoutControlItem12.Size = new System.Drawing.Size(417, 30);
