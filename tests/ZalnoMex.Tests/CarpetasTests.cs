@@ -13,8 +13,7 @@ namespace ZalnoMex.Tests
         /// <summary>A new window of the program on default settings (they show no message), the filter file first deleted if asked.</summary>
         static frmCopia Ventana(bool borrarFiltro)
         {
-            if (borrarFiltro) File.Delete(cfg);
-            Settings.Default.Reset();
+            if (borrarFiltro) Programa.NuevaInstalacion(); else Settings.Default.Reset();
             return Programa.NuevaVentana();
         }
 

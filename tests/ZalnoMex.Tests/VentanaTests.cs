@@ -10,6 +10,7 @@ namespace ZalnoMex.Tests
         [Fact]
         public void Menu_Vistas_Informes_muestra_los_informes()
         {
+            Programa.NuevaInstalacion();
             using (frmCopia f = Programa.NuevaVentana())
             {
                 f.adaptarParaWizardInicial(false);
@@ -24,7 +25,7 @@ namespace ZalnoMex.Tests
         [Fact]
         public void Primer_arranque_sin_ajustes_llega_al_asistente()
         {
-            Properties.Settings.Default.Reset();
+            Programa.NuevaInstalacion();
             using (frmCopia f = Programa.NuevaVentana())
             {
                 f.adaptarParaWizardInicial(true);
