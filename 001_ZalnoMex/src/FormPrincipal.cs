@@ -370,7 +370,7 @@ namespace ZalnoMex
 
         private void menuFAQ_ItemClick(object sender, ItemClickEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.backupservice.example/preguntas-frecuentes.html");
+            System.Diagnostics.Process.Start("xdg-open", "http://www.backupservice.example/preguntas-frecuentes.html");
         }
 
         private void menuAbout_ItemClick(object sender, ItemClickEventArgs e)

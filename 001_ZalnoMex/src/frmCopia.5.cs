@@ -740,6 +740,7 @@ namespace ZalnoMex
 
         private void btnGuardarTarea1_Click(object sender, EventArgs e)
         {
+            if (cargaPlanificacionInicial) return;
             // IDLE
             if (modo != 4)
             {

@@ -200,7 +200,7 @@ namespace ZalnoMex
 
 		private void btnRestaurar_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.zalnomex.com");
+            Process.Start("xdg-open", "http://www.zalnomex.com");
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace ZalnoMex
 
         private void imgComprar_Click(object sender, EventArgs e)
         {
-            Process.Start("http://www.zalnomex.com/seguro/contratar.jsp?u=" + Settings.Default.sftpEmail);
+            Process.Start("xdg-open", "http://www.zalnomex.com/seguro/contratar.jsp?u=" + Settings.Default.sftpEmail);
         }
 
         /// <summary>
