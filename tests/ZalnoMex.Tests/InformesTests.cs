@@ -1,0 +1,43 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using Xunit;
+
+namespace ZalnoMex.Tests
+{
+    public class InformesTests
+    {
+        [Fact]
+        public void Los_informes_se_listan_se_muestran_en_color_y_se_borran()
+        {
+            Programa.NuevaInstalacion();
+            string logs = Path.Combine(Application.StartupPath, "logs");
+            string viejo = "zalnomex.exe.20240105101500.log", nuevo = "zalnomex.exe.20240106111600.local.log";
+            using (frmCopia f = Programa.NuevaVentana())
+            {
+                File.WriteAllText(Path.Combine(logs, viejo), "building file list\nrsync error: some files could not be transferred (code 23)\n");
+                File.WriteAllText(Path.Combine(logs, nuevo), "building file list\n");
+                Programa.Llamar(f, "menuInformes_ItemClick", null, null);
+                ImageListBoxControl lista = Programa.Campo<ImageListBoxControl>(f, "listaLogs");
+                int enLista = lista.Items.Count;
+                int i = ((ListBox)lista).Items.Cast<ImageListBoxItem>().ToList().FindIndex(item => ((ListBoxItem)item.Value).getId() == viejo);
+                Assert.EndsWith(" de 2024 a las 10:15:00 ", ((ListBox)lista).Items[i].ToString());
+
+                lista.SelectedIndex = i;
+                Programa.Esperar(() => File.Exists(Path.Combine(logs, viejo + ".rtf")));
+                RichTextBox informe = Programa.Campo<RichTextBox>(f, "rtfLogs");
+                informe.Select(informe.Text.IndexOf("ZalnoMex error"), 5);
+                Assert.Equal(System.Drawing.Color.Red, informe.SelectionColor);
+
+                using (new Programa.Respuesta(DialogResult.OK))
+                    Programa.Llamar(f, "imgBtnBorrarLogs_Click", null, null);
+
+                Assert.False(File.Exists(Path.Combine(logs, viejo)) || File.Exists(Path.Combine(logs, viejo + ".rtf")));
+                Assert.Equal(enLista - 1, lista.Items.Count);
+            }
+            File.Delete(Path.Combine(logs, nuevo));
+        }
+    }
+}
