@@ -393,6 +393,7 @@ namespace ZalnoMex
             DirectoryInfo dirInfo = new DirectoryInfo(Application.StartupPath + "\\logs");
             listaLogs.Items.Clear();
             FileInfo[] logs = dirInfo.GetFiles("*.log");
+            Array.Sort(logs, (x, y) => string.CompareOrdinal(x.Name, y.Name));
             this.listaLogs.BeginUpdate();
             // Files are added in the reverse of the order GetFiles returns them.
             for (int i = logs.Length - 1; i >= 0; i--)
@@ -413,7 +414,7 @@ namespace ZalnoMex
                     Convert.ToInt32(dateStr.Substring(12, 2)));
                 // "de" and "s" are escaped because d and s are format specifiers. Day and month
                 // names come from the current culture.
-                this.listaLogs.Items.Add(new ListBoxItem(name, date.ToString("dddd, d \\de MMMM \\de yyyy a la\\s HH:mm:ss ")));
+                this.listaLogs.Items.Add(new ListBoxItem(file.Name, date.ToString("dddd, d \\de MMMM \\de yyyy a la\\s HH:mm:ss ")));
             }
             this.listaLogs.EndUpdate();
         }

@@ -13,7 +13,7 @@ namespace ZalnoMex.Tests
         public void Cerrar_la_ventana_la_oculta_y_limpia_informes_viejos_y_Cerrar_del_icono_la_termina()
         {
             Programa.NuevaInstalacion();
-            string viejo = Path.Combine(Application.StartupPath, "logs", "zalnomex.exe.20200101000000.log");
+            string viejo = Path.Combine(Application.StartupPath, "logs", "ZalnoMex.exe.20200101000000.log");
             frmCopia f = Programa.NuevaVentana();
             File.WriteAllText(viejo, "");
             File.SetCreationTime(viejo, DateTime.Now.AddDays(-Settings.Default.logAutoClear - 1));

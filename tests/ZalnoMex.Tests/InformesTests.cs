@@ -14,7 +14,7 @@ namespace ZalnoMex.Tests
         {
             Programa.NuevaInstalacion();
             string logs = Path.Combine(Application.StartupPath, "logs");
-            string viejo = "zalnomex.exe.20240105101500.log", nuevo = "zalnomex.exe.20240106111600.local.log";
+            string viejo = "ZalnoMex.exe.20240105101500.log", nuevo = "ZalnoMex.exe.20240106111600.local.log";
             using (frmCopia f = Programa.NuevaVentana())
             {
                 File.WriteAllText(Path.Combine(logs, viejo), "building file list\nrsync error: some files could not be transferred (code 23)\n");
@@ -22,7 +22,9 @@ namespace ZalnoMex.Tests
                 Programa.Llamar(f, "menuInformes_ItemClick", null, null);
                 ImageListBoxControl lista = Programa.Campo<ImageListBoxControl>(f, "listaLogs");
                 int enLista = lista.Items.Count;
-                int i = ((ListBox)lista).Items.Cast<ImageListBoxItem>().ToList().FindIndex(item => ((ListBoxItem)item.Value).getId() == viejo);
+                var ids = ((ListBox)lista).Items.Cast<ImageListBoxItem>().Select(item => ((ListBoxItem)item.Value).getId()).ToList();
+                int i = ids.IndexOf(viejo);
+                Assert.Equal(i - 1, ids.IndexOf(nuevo));
                 Assert.EndsWith(" de 2024 a las 10:15:00 ", ((ListBox)lista).Items[i].ToString());
 
                 lista.SelectedIndex = i;
