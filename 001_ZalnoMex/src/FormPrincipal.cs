@@ -260,7 +260,7 @@ namespace ZalnoMex
                         else
                         {
                             //  la pass se añadirá cuando por fin sincronicemos
-                            result = 0 == ZalnoMexMain.actualizarConfig(Convert.ToInt32(spinLifetime.EditValue), Settings.Default.sftpPassword);
+                            result = 0 == ZalnoMexMain.actualizarConfig(Convert.ToInt32(spinLifetime.EditValue), MD5Crypt.crypt(txtPassword.Text.Trim(), "SALT_PLACEHOLDER"));
                             // Mientras no se haya sincronizado el fichero rdiff-csocfg con el servidor, mandar un error!
                             FileInfo fInfo = new FileInfo(Application.StartupPath + @"\.csocfg");
                             result = result && !fInfo.Exists;

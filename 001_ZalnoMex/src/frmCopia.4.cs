@@ -195,9 +195,9 @@ namespace ZalnoMex
             foreach (string extension in listaExtensiones.Items)
             {
                 txtConfiguracion.Text += "- **" + Traducir(extension) + "\r\n";
-                extensionesPersonales += extension + ":";
+                extensionesPersonales += extension + ";";
             }
-            // Drops the trailing ":" so the setting reads e.g. "mp3:avi"; with no extensions it
+            // Drops the trailing ";" so the setting reads e.g. "mp3;avi"; with no extensions it
             // stays empty.
             if (extensionesPersonales.Length > 0) extensionesPersonales = extensionesPersonales.Substring(0, extensionesPersonales.Length - 1);
 

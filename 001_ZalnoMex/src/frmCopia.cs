@@ -383,6 +383,7 @@ namespace ZalnoMex
 
             chkDocumentos.Checked = ZalnoMex.Properties.Settings.Default.isChkExtDocs;
             chkDocumentos_CheckedChanged(null, null);
+            cargarExtensionesPersonales();
 
             // The folder text is set before the check box and its handler, so the text box already
             // holds the saved folder when that handler runs.
