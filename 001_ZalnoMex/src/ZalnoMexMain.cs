@@ -949,7 +949,7 @@ namespace ZalnoMex
                     if ((versionCSOmayor > versionLocalMayor) || ((versionCSOmenor > versionLocalMenor) && !(versionCSOmayor < versionLocalMayor)))
                     {
                         DialogResult confirmacionDescarga = DevExpress.XtraEditors.XtraMessageBox.Show("Existe una versión más actualizada de la aplicación de copia de seguridad online. ¿Desea descargarla ahora?", "Nueva versión", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-                        if (confirmacionDescarga.Equals(DialogResult.Yes)) Process.Start("http://www.backup-service.example");
+                        if (confirmacionDescarga.Equals(DialogResult.Yes)) Process.Start("xdg-open", "http://www.backup-service.example");
                     }
                 }
                 catch (Exception ex)
