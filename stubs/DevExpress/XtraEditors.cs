@@ -331,6 +331,17 @@ namespace DevExpress.XtraEditors
             return Image == null ? s : new Size(s.Width + Image.Width, Math.Max(s.Height, Image.Height));
         }
 
+        /// <summary>A line taller than the label is drawn and clipped (Mono's Label then draws no text at all).</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Font.Height <= ClientSize.Height) { base.OnPaint(e); return; }
+            string alineacion = TextAlign.ToString();
+            StringAlignment columna = alineacion.EndsWith("Left") ? StringAlignment.Near : alineacion.EndsWith("Center") ? StringAlignment.Center : StringAlignment.Far;
+            using (StringFormat formato = new StringFormat { Alignment = columna })
+            using (Brush pincel = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+                e.Graphics.DrawString(Text, Font, pincel, ClientRectangle, formato);
+        }
+
         void Aplicar()
         {
             Appearance.Aplicar(this);
