@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -43,26 +42,6 @@ namespace ZalnoMex.Tests
             File.Delete(cuenta + ".authorized_keys");
         }
 
-        /// <summary>Runs "mono ZalnoMex.exe --directcopy" in the program's folder as a user whose home is the one given.</summary>
-        static void Directcopy(string home)
-        {
-            ProcessStartInfo inicio = new ProcessStartInfo("mono", "ZalnoMex.exe --directcopy")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                WorkingDirectory = Application.StartupPath
-            };
-            inicio.EnvironmentVariables["HOME"] = home;
-            inicio.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (Process p = Process.Start(inicio))
-            {
-                p.StandardError.ReadToEndAsync();
-                p.StandardOutput.ReadToEnd();
-                Assert.True(p.WaitForExit(120000));
-            }
-        }
-
         [Fact]
         public void Directcopy_copia_la_carpeta_al_disco_local_y_al_servidor()
         {
@@ -71,7 +50,7 @@ namespace ZalnoMex.Tests
             Directory.CreateDirectory(local);
             Directory.CreateDirectory(datos);
             File.WriteAllText(datos + "/informe.txt", "uno");
-            Directcopy(home); // a first start makes the user's settings and key pair
+            Programa.Ejecutar("--directcopy", home); // a first start makes the user's settings and key pair
             string email = "copia" + Environment.TickCount + "@example.com";
             string cuenta = NuevaCuenta(email);
             try
@@ -83,7 +62,7 @@ namespace ZalnoMex.Tests
                 ajustes.Save(config);
                 File.WriteAllLines(Application.StartupPath + "/ZalnoMex.exe." + usuario + ".cfg", new[] { "+ /tmp/", "+ " + raiz + "/", "+ " + datos + "/***", "- *" });
 
-                Directcopy(home);
+                Programa.Ejecutar("--directcopy", home);
 
                 Assert.Equal("uno", File.ReadAllText(local + "/" + equipo + "/actual" + datos + "/informe.txt"));
                 Assert.Equal("uno", File.ReadAllText(cuenta + "/" + equipo + "/actual" + datos + "/informe.txt"));

@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -12,21 +11,7 @@ namespace ZalnoMex.Tests
         {
             string log = Path.Combine(Application.StartupPath, "debug.log"), home = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             File.Delete(log);
-            ProcessStartInfo inicio = new ProcessStartInfo("mono", "ZalnoMex.exe --directcopy --debugfichero")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                WorkingDirectory = Application.StartupPath
-            };
-            inicio.EnvironmentVariables["HOME"] = home;
-            inicio.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (Process p = Process.Start(inicio))
-            {
-                p.StandardError.ReadToEndAsync();
-                p.StandardOutput.ReadToEnd();
-                Assert.True(p.WaitForExit(120000));
-            }
+            Programa.Ejecutar("--directcopy --debugfichero", home);
             Assert.Contains("ejecutarBackup [", File.ReadAllText(log));
             Directory.Delete(home, true);
         }
