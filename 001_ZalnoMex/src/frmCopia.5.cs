@@ -395,7 +395,7 @@ namespace ZalnoMex
             FileInfo[] logs = dirInfo.GetFiles("*.log");
             Array.Sort(logs, (x, y) => string.CompareOrdinal(x.Name, y.Name));
             this.listaLogs.BeginUpdate();
-            // Files are added in the reverse of the order GetFiles returns them.
+            // Files are added in reverse name order, so the newest log comes first.
             for (int i = logs.Length - 1; i >= 0; i--)
             {
                 FileInfo file = logs[i];
