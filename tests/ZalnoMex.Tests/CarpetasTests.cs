@@ -8,7 +8,7 @@ namespace ZalnoMex.Tests
 {
     public class CarpetasTests
     {
-        static readonly string cfg = Application.ExecutablePath + "." + ZalnoMexMain.quitarCharsProblematicos(Environment.UserName.ToLower()) + ".cfg";
+        static readonly string cfg = Programa.Filtro;
 
         /// <summary>A new window of the program on default settings (they show no message), the filter file first deleted if asked.</summary>
         static frmCopia Ventana(bool borrarFiltro)

@@ -20,7 +20,7 @@ namespace ZalnoMex.Tests
             Directory.CreateDirectory(datos);
             Directory.CreateDirectory(local);
             File.WriteAllText(datos + "/nota.txt", "uno");
-            string cfg = Application.ExecutablePath + "." + ZalnoMexMain.quitarCharsProblematicos(Environment.UserName.ToLower()) + ".cfg";
+            string cfg = Programa.Filtro;
             File.WriteAllLines(cfg, new[] { "+ /tmp/", "+ " + raiz + "/", "+ " + datos + "/***", "- *" });
             typeof(ZalnoMexMain).GetField("configData", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new FileInfo(cfg));
             Settings.Default.isChkCopiaRemota = false;

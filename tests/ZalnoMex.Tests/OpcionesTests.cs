@@ -10,7 +10,7 @@ namespace ZalnoMex.Tests
 {
     public class OpcionesTests
     {
-        static readonly string cfg = Application.ExecutablePath + "." + ZalnoMexMain.quitarCharsProblematicos(Environment.UserName.ToLower()) + ".cfg";
+        static readonly string cfg = Programa.Filtro;
 
         static T C<T>(frmCopia f, string nombre) { return Programa.Campo<T>(f, nombre); }
 
