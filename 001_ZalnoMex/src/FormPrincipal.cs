@@ -359,6 +359,7 @@ namespace ZalnoMex
 
         private void menuCarpetas_ItemClick(object sender, ItemClickEventArgs e)
         {
+            menuPrincipal_ItemClick(sender, e);
             imgCarpetas_Click(sender, null);
         }
 

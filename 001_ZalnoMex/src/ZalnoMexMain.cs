@@ -391,7 +391,8 @@ namespace ZalnoMex
                     Thread.Sleep(4000);
                     try
                     {
-                        configSSH.MoveTo(configSSH.FullName + ".old" + DateTime.Now.Ticks);
+                        File.Move(configSSH.FullName, configSSH.FullName + ".old" + DateTime.Now.Ticks);
+                        configSSH.Refresh();
                         crearArchivoSSH();
                     }
                     catch (Exception ex)

@@ -129,6 +129,7 @@ namespace ZalnoMex
         }
         private void menuConfiguracion_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            menuPrincipal_ItemClick(sender, e);
             imgConfig_Click(sender, e);
         }
         private void menuCopias_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

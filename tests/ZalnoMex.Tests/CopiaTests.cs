@@ -75,6 +75,22 @@ namespace ZalnoMex.Tests
         }
 
         [Fact]
+        public void Sin_la_clave_el_arranque_hace_otra_y_un_ssh_config_que_la_nombra()
+        {
+            string home = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string config = Application.StartupPath + "/ssh_config." + usuario + ".renvizo";
+            Programa.Ejecutar("--directcopy", home); // a first start makes the key pair and the ssh config naming it
+            foreach (string f in Directory.GetFiles(Application.StartupPath, usuario + "data*.renvizo*").Concat(Directory.GetFiles(Application.StartupPath, "ssh_config.*.old*")))
+                File.Delete(f);
+
+            Programa.Ejecutar("--directcopy", home);
+
+            Assert.Single(Directory.GetFiles(Application.StartupPath, "ssh_config." + usuario + ".renvizo.old*"));
+            Assert.Contains("IdentityFile = ..\\" + Path.GetFileName(Directory.GetFiles(Application.StartupPath, usuario + "data*.renvizo").Single()), File.ReadAllText(config));
+            Directory.Delete(home, true);
+        }
+
+        [Fact]
         public void getQuota_guarda_el_espacio_y_la_caducidad_que_da_el_servidor()
         {
             string cuenta = NuevaCuenta("cuota" + Environment.TickCount + "@example.com");

@@ -23,6 +23,27 @@ namespace ZalnoMex.Tests
         }
 
         [Fact]
+        public void Menu_Vistas_desde_los_informes_muestra_la_configuracion_y_despues_las_carpetas()
+        {
+            Programa.NuevaInstalacion();
+            using (frmCopia f = Programa.NuevaVentana())
+            {
+                f.adaptarParaWizardInicial(false);
+                f.Show();
+                ToolStripMenuItem vistas = f.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(m => m.Text == "&Vistas");
+                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "&Informes de copia").PerformClick();
+                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "C&onfiguración").PerformClick();
+
+                Assert.Same(Programa.Campo<XtraTabPage>(f, "xTabNovato"), Programa.Campo<XtraTabControl>(f, "xTab1").SelectedTabPage);
+                Assert.True(Programa.Campo<Control>(f, "panelConfig").Visible);
+
+                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "Car&petas").PerformClick();
+                Assert.False(Programa.Campo<Control>(f, "panelConfig").Visible);
+                Assert.True(Programa.Campo<Control>(f, "panelCarpetasNovato").Visible);
+            }
+        }
+
+        [Fact]
         public void Primer_arranque_sin_ajustes_llega_al_asistente()
         {
             Programa.NuevaInstalacion();
