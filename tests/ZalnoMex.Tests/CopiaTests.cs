@@ -13,6 +13,7 @@ namespace ZalnoMex.Tests
     {
         static readonly string equipo = Environment.MachineName.ToLower();
         static readonly string usuario = ZalnoMexMain.quitarCharsProblematicos(Environment.UserName.ToLower());
+        static readonly string configSSH = Application.StartupPath + "/ssh_config." + usuario + ".renvizo";
 
         /// <summary>
         /// The user's key pair and ssh config made as Main makes them, then a new account asked for by FTP as the wizard
@@ -22,7 +23,7 @@ namespace ZalnoMex.Tests
         {
             Type main = typeof(ZalnoMexMain);
             main.GetField("keyFileName", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Programa.Llamar(main, "getNombreKeyFileName"));
-            main.GetField("configSSH", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new FileInfo(Application.StartupPath + "/ssh_config." + usuario + ".renvizo"));
+            main.GetField("configSSH", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new FileInfo(configSSH));
             Programa.Llamar(main, "crearClaveUsuario");
             Programa.Llamar(main, "crearArchivoSSH");
             Settings.Default.sftpEmail = email;
@@ -78,15 +79,14 @@ namespace ZalnoMex.Tests
         public void Sin_la_clave_el_arranque_hace_otra_y_un_ssh_config_que_la_nombra()
         {
             string home = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            string config = Application.StartupPath + "/ssh_config." + usuario + ".renvizo";
             Programa.Ejecutar("--directcopy", home); // a first start makes the key pair and the ssh config naming it
             foreach (string f in Directory.GetFiles(Application.StartupPath, usuario + "data*.renvizo*").Concat(Directory.GetFiles(Application.StartupPath, "ssh_config.*.old*")))
                 File.Delete(f);
 
             Programa.Ejecutar("--directcopy", home);
 
-            Assert.Single(Directory.GetFiles(Application.StartupPath, "ssh_config." + usuario + ".renvizo.old*"));
-            Assert.Contains("IdentityFile = ..\\" + Path.GetFileName(Directory.GetFiles(Application.StartupPath, usuario + "data*.renvizo").Single()), File.ReadAllText(config));
+            Assert.Single(Directory.GetFiles(Application.StartupPath, Path.GetFileName(configSSH) + ".old*"));
+            Assert.Contains("IdentityFile = ..\\" + Path.GetFileName(Directory.GetFiles(Application.StartupPath, usuario + "data*.renvizo").Single()), File.ReadAllText(configSSH));
             Directory.Delete(home, true);
         }
 

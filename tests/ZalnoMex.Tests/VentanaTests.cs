@@ -7,6 +7,13 @@ namespace ZalnoMex.Tests
 {
     public class VentanaTests
     {
+        /// <summary>Chooses the entry of the window's Vistas menu.</summary>
+        static void Vistas(frmCopia f, string entrada)
+        {
+            ToolStripMenuItem vistas = f.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(m => m.Text == "&Vistas");
+            vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == entrada).PerformClick();
+        }
+
         [Fact]
         public void Menu_Vistas_Informes_muestra_los_informes()
         {
@@ -14,8 +21,7 @@ namespace ZalnoMex.Tests
             using (frmCopia f = Programa.NuevaVentana())
             {
                 f.adaptarParaWizardInicial(false);
-                ToolStripMenuItem vistas = f.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(m => m.Text == "&Vistas");
-                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "&Informes de copia").PerformClick();
+                Vistas(f, "&Informes de copia");
 
                 XtraTabControl pestanas = Programa.Campo<XtraTabControl>(f, "xTab1");
                 Assert.Same(Programa.Campo<XtraTabPage>(f, "xTabInformes"), pestanas.SelectedTabPage);
@@ -30,14 +36,13 @@ namespace ZalnoMex.Tests
             {
                 f.adaptarParaWizardInicial(false);
                 f.Show();
-                ToolStripMenuItem vistas = f.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(m => m.Text == "&Vistas");
-                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "&Informes de copia").PerformClick();
-                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "C&onfiguración").PerformClick();
+                Vistas(f, "&Informes de copia");
+                Vistas(f, "C&onfiguración");
 
                 Assert.Same(Programa.Campo<XtraTabPage>(f, "xTabNovato"), Programa.Campo<XtraTabControl>(f, "xTab1").SelectedTabPage);
                 Assert.True(Programa.Campo<Control>(f, "panelConfig").Visible);
 
-                vistas.DropDownItems.OfType<ToolStripMenuItem>().First(m => m.Text == "Car&petas").PerformClick();
+                Vistas(f, "Car&petas");
                 Assert.False(Programa.Campo<Control>(f, "panelConfig").Visible);
                 Assert.True(Programa.Campo<Control>(f, "panelCarpetasNovato").Visible);
             }
