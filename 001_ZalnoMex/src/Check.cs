@@ -172,8 +172,8 @@ namespace ZalnoMex
             diasMes[1] = diasMes[1] + esBisiesto(anio);
 
             // The month test comes before diasMes[mes - 1] and && stops at the first false, so a
-            // month outside 1..12 never indexes the array. Years must be after 1900.
-            return (anio > 1900 && mes > 0 && mes < 13 && dia <= diasMes[mes - 1] ? true : false);
+            // month outside 1..12 never indexes the array. Years must be after 1900 and days from 1.
+            return (anio > 1900 && mes > 0 && mes < 13 && dia > 0 && dia <= diasMes[mes - 1] ? true : false);
         }
 
         private static bool horaCorrecta(int hora, int min)
@@ -199,14 +199,15 @@ namespace ZalnoMex
             int dia = 0;
             int mes = 0;
             int anio = 0;
+            bool numeros = false;
 
-            // Each part goes through Convert.ToInt32, so a part that is not a number throws
-            // FormatException instead of showing a warning.
-            if (sep1 > -1 && sep2 > -1) { dia = System.Convert.ToInt32(texto.Substring(0, sep1)); mes = System.Convert.ToInt32(texto.Substring(sep1 + 1, sep2 - sep1 - 1)); anio = System.Convert.ToInt32(texto.Substring(sep2 + 1, sep3 - sep2 - 1)); }
+            // A part that is not a number leaves numeros false, which gets the same warning as an
+            // invalid date.
+            if (sep1 > -1 && sep2 > -1) { numeros = int.TryParse(texto.Substring(0, sep1), out dia) && int.TryParse(texto.Substring(sep1 + 1, sep2 - sep1 - 1), out mes) && int.TryParse(texto.Substring(sep2 + 1, sep3 - sep2 - 1), out anio); }
             else { XtraMessageBox.Show("Debe introducir una fecha completa usando como caracter de separacion la barra '/'", "Formato incorrecto", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); c.Focus(); return false; }
 
 
-            if (!diaCorrecto(dia, mes, anio)) { XtraMessageBox.Show("Debe introducir una fecha valida en el formato dd/mm/aaaa", "Formato incorrecto", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); c.Focus(); return false; }
+            if (!numeros || !diaCorrecto(dia, mes, anio)) { XtraMessageBox.Show("Debe introducir una fecha valida en el formato dd/mm/aaaa", "Formato incorrecto", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); c.Focus(); return false; }
 
             return true;
         }
@@ -223,13 +224,14 @@ namespace ZalnoMex
             int anio = 0;
             int hora = 0;
             int min = 0;
+            bool numeros = false;
 
             // Minutes are everything after the first colon. "05/03/2021 10:30" needs both slashes,
-            // the space and the colon.
-            if (sep1 > -1 && sep2 > -1 && sep3 > -1 && sep4 > -1) { dia = System.Convert.ToInt32(texto.Substring(0, sep1)); mes = System.Convert.ToInt32(texto.Substring(sep1 + 1, sep2 - sep1 - 1)); anio = System.Convert.ToInt32(texto.Substring(sep2 + 1,sep3-sep2-1)); hora = System.Convert.ToInt32(texto.Substring(sep3 + 1, sep4 - sep3 - 1)); min = System.Convert.ToInt32(texto.Substring(sep4 + 1)); }
+            // the space and the colon; a part that is not a number, or empty minutes, gets the format warning.
+            if (sep1 > -1 && sep2 > -1 && sep3 > -1 && sep4 > -1) { numeros = int.TryParse(texto.Substring(0, sep1), out dia) && int.TryParse(texto.Substring(sep1 + 1, sep2 - sep1 - 1), out mes) && int.TryParse(texto.Substring(sep2 + 1,sep3-sep2-1), out anio) && int.TryParse(texto.Substring(sep3 + 1, sep4 - sep3 - 1), out hora) && int.TryParse(texto.Substring(sep4 + 1), out min); }
             else { XtraMessageBox.Show("Debe introducir una fecha y hora completas con el formato 'dd/mm/yyyy hh:mm'", "Formato incorrecto", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); c.Focus(); return false; }
 
-            if (diaCorrecto(dia, mes, anio) && horaCorrecta(hora, min)) return true;
+            if (numeros && diaCorrecto(dia, mes, anio) && horaCorrecta(hora, min)) return true;
             else { XtraMessageBox.Show("Debe introducir una fecha valida en el formato 'dd/mm/aaaa hh:mm'", "Formato incorrecto", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); c.Focus(); return false; }
 
         }

@@ -34,7 +34,8 @@ namespace ZalnoMex
             // Cambiamos el UI Culture a Español para poder traducir todas las cadenas
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("es");
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            // Only allowed before the first window exists, and this worker runs once the main one does
+            try { Application.SetCompatibleTextRenderingDefault(false); } catch (InvalidOperationException) { }
             SkinManager.Default.RegisterAssembly(typeof(DevExpress.UserSkins.ZalnoMex.SkinCSO).Assembly);
             SkinManager.EnableFormSkins();
             UserLookAndFeel.Default.ActiveLookAndFeel.SkinName = "CSO Black";
@@ -121,8 +122,8 @@ namespace ZalnoMex
 
                     try
                     {
-                        // Guardamos el rtf en disco si se ha realizado un cambio en el log
-                        if (!rtffile.Exists || rtffile.LastWriteTime < file.LastWriteTime)
+                        // Guardamos el rtf en disco si se ha realizado un cambio en el log y se ha generado entero
+                        if (!e.Cancel && (!rtffile.Exists || rtffile.LastWriteTime < file.LastWriteTime))
                             manipularLogRTFThreadSafe(rtffile.FullName, false);
                     }
                     catch (IOException ex)
@@ -153,15 +154,18 @@ namespace ZalnoMex
                     this.Cursor = Cursors.WaitCursor;
                     listaLogs.BeginUpdate();
 
-                    // Esperamos a que el background worker termine su trabajo
+                    // Cancelamos el background worker y esperamos a que termine, atendiendo sus llamadas a la ventana
                     int contador = 0;
                     while (bgLogs.IsBusy)
                     {
+                        bgLogs.CancelAsync();
+                        Application.DoEvents();
                         Thread.Sleep(1000);
                         contador++;
                         if (contador > 120) // cancelamos despues de esperar 2 minutos por el background worker
                         {
                             listaLogs.EndUpdate();
+                            this.Cursor = Cursors.Default;
                             return;
                         }
                     }

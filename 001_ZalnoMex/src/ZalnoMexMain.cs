@@ -473,7 +473,8 @@ namespace ZalnoMex
             //Establecer la configuracion regional de la aplicacion en castellano
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("es");
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            // Only allowed before the first window exists, and the wizard's worker calls this once the main one does
+            try { Application.SetCompatibleTextRenderingDefault(false); } catch (InvalidOperationException) { }
             SkinManager.Default.RegisterAssembly(typeof(DevExpress.UserSkins.ZalnoMex.SkinCSO).Assembly);
             SkinManager.EnableFormSkins();
             UserLookAndFeel.Default.ActiveLookAndFeel.SkinName = "CSO Black";
@@ -491,7 +492,7 @@ namespace ZalnoMex
 
                 //Enviar al servidor FTP el archivo de solicitud de creacion de cuenta
                 int maxIntentos = 3;
-                while (exito && maxIntentos > 0)
+                while (maxIntentos > 0)
                 {
                     SelectiveDebug.WriteLine("Intentando");
                     ftpRequest.Open("FTP_USER", "FTP_PASSWORD");
@@ -544,6 +545,8 @@ namespace ZalnoMex
                         catch (Exception ex)
                         {
                             sendErrorEmail(ex);
+                            exito = false;
+                            ftpRequest.Close();
                             maxIntentos--;
                         }
                     }

@@ -334,7 +334,8 @@ namespace ZalnoMex
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("es");
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            // Only allowed before the first window exists, and this worker runs once the main one does
+            try { Application.SetCompatibleTextRenderingDefault(false); } catch (InvalidOperationException) { }
             DevExpress.Skins.SkinManager.Default.RegisterAssembly(typeof(DevExpress.UserSkins.ZalnoMex.SkinCSO).Assembly);
             DevExpress.Skins.SkinManager.EnableFormSkins();
             DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveLookAndFeel.SkinName = "CSO Black";
@@ -435,6 +436,7 @@ namespace ZalnoMex
                                 {
                                     SelectiveDebug.WriteLine(ftpClient.LastResponse.RawText);
                                     ftpClient.Close();
+                                    i = numeroIteraciones;
                                     break;
                                 }
                             }
@@ -476,7 +478,7 @@ namespace ZalnoMex
                             }
                         }
                         SelectiveDebug.WriteLine("DENTRO8");
-                        if (correcto)
+                        if (correcto || i == numeroIteraciones)
                         {
                             break;
                         }

@@ -304,9 +304,8 @@ namespace ZalnoMex
                 listaExtensiones.Items.Remove(listaEliminar[i]);
                 string extensionesPersonales = Properties.Settings.Default.extensionesPersonales;
                 if (extensionesPersonales == null) extensionesPersonales = "";
-                // Removing "mp3" from ";mp3;pdf" leaves ";;pdf", and collapsing the double
-                // separator gives ";pdf".
-                Properties.Settings.Default.extensionesPersonales = extensionesPersonales.Replace((string)listaEliminar[i], "").Replace(";;", ";");
+                // Only the whole entry goes: removing "mp3" from ";mp3;mp3x;pdf" gives "mp3x;pdf".
+                Properties.Settings.Default.extensionesPersonales = (";" + extensionesPersonales + ";").Replace(";" + (string)listaEliminar[i] + ";", ";").Trim(';');
                 Properties.Settings.Default.Save();
             }
             cambiaConfig(true);
@@ -430,6 +429,7 @@ namespace ZalnoMex
                 for (int i = 0; bgLogs.IsBusy && i < 20; i++)
                 {
                     bgLogs.CancelAsync();
+                    Application.DoEvents();
                     Thread.Sleep(20);
                 }
                 if (!bgLogs.IsBusy) bgLogs.RunWorkerAsync();
@@ -742,19 +742,20 @@ namespace ZalnoMex
         private void btnGuardarTarea1_Click(object sender, EventArgs e)
         {
             if (cargaPlanificacionInicial) return;
+            Int16 minutos;
             // IDLE
             if (modo != 4)
             {
-                // Convert.ToInt16 throws on text that is not a number or lies outside -32768 to
-                // 32767. Blank text keeps the saved value.
-                if (txtIdleMin.Text != null && !txtIdleMin.Text.Trim().Equals(""))
-                    Properties.Settings.Default.backupIdleMinutes = (Int16)Convert.ToInt16(txtIdleMin.Text);
+                // Blank text, text that is not a number or a number outside -32768 to 32767 keeps
+                // the saved value.
+                if (txtIdleMin.Text != null && !txtIdleMin.Text.Trim().Equals("") && Int16.TryParse(txtIdleMin.Text, out minutos))
+                    Properties.Settings.Default.backupIdleMinutes = minutos;
             }
             // MENU
             else
             {
-                if (txtMenuMinutos.Text != null && !txtMenuMinutos.Text.Trim().Equals(""))
-                    Properties.Settings.Default.backupIdleMinutes = (Int16)Convert.ToInt16(txtMenuMinutos.Text);
+                if (txtMenuMinutos.Text != null && !txtMenuMinutos.Text.Trim().Equals("") && Int16.TryParse(txtMenuMinutos.Text, out minutos))
+                    Properties.Settings.Default.backupIdleMinutes = minutos;
             }
             // Negative minutes are clamped to 0, and both text boxes are then rewritten so they
             // show the same value.

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -120,8 +121,8 @@ namespace ZalnoMex.Tests
             Assert.Contains("creando lista de archivos a copiar ... done", File.ReadAllText(guardado));
         }
 
-        [Fact]
-        public void crearCuentaUsuario_sube_la_solicitud_y_su_pass_con_su_nombre_final()
+        /// <summary>The user's data and key pair that an account request carries.</summary>
+        static void DatosDeCuenta()
         {
             Settings.Default.sftpEmail = "correoftp@example.com";
             Settings.Default.sftpEmpresa = "Empresa";
@@ -129,7 +130,34 @@ namespace ZalnoMex.Tests
             if (!File.Exists(clave))
                 Process.Start(Path.Combine(Application.StartupPath, "bin", "ssh-keygen"), "-q -t dsa -N \"\" -f " + clave).WaitForExit();
             typeof(ZalnoMexMain).GetField("keyFileName", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Path.GetFileName(clave));
+        }
 
+        /// <summary>
+        /// Inside EnRedPropia: an FTP server on port 21 of the thread's own network, knowing only the request account, with
+        /// the given pyftpdlib rights; it ends with the action.
+        /// </summary>
+        static void ConServidorFtp(string permisos, Action accion)
+        {
+            string carpeta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string servidor = "import logging, sys; logging.basicConfig(level=logging.ERROR); " +
+                "from pyftpdlib.authorizers import DummyAuthorizer; from pyftpdlib.handlers import FTPHandler; from pyftpdlib.servers import FTPServer; " +
+                "FTPHandler.authorizer = DummyAuthorizer(); FTPHandler.authorizer.add_user('FTP_USER', 'FTP_PASSWORD', sys.argv[1], perm=sys.argv[2]); " +
+                "FTPServer(('127.0.0.1', 21), FTPHandler).serve_forever()";
+            using (Process p = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-c \"" + servidor + "\" " + carpeta + " " + permisos) { UseShellExecute = false }))
+            {
+                try
+                {
+                    Programa.Esperar(() => { try { new TcpClient("127.0.0.1", 21).Close(); return true; } catch (SocketException) { return false; } }, 10);
+                    accion();
+                }
+                finally { p.Kill(); p.WaitForExit(); Directory.Delete(carpeta, true); }
+            }
+        }
+
+        [Fact]
+        public void crearCuentaUsuario_sube_la_solicitud_y_su_pass_con_su_nombre_final()
+        {
+            DatosDeCuenta();
             string nombre;
             using (new Programa.Respuesta(DialogResult.Cancel))
                 nombre = ZalnoMexMain.crearCuentaUsuario("secreta");
@@ -141,6 +169,30 @@ namespace ZalnoMex.Tests
             Assert.Empty(Directory.GetFiles("/srv/zalnomex/ftp", nombre + "*.uploading"));
             Assert.StartsWith("ok", File.ReadAllText(ftp + ".ok"));
             foreach (string f in Directory.GetFiles("/srv/zalnomex/ftp", nombre + "*")) File.Delete(f);
+        }
+
+        [Fact]
+        public void crearCuentaUsuario_que_no_puede_subir_la_solicitud_no_la_da_por_enviada()
+        {
+            DatosDeCuenta();
+            string nombre = "";
+            EnRedPropia(() => ConServidorFtp("elr", () => nombre = ZalnoMexMain.crearCuentaUsuario(null)));
+            Assert.Null(nombre);
+        }
+
+        [Fact]
+        public void Cancelar_el_reintento_de_conexion_del_asistente_acaba_el_registro()
+        {
+            DatosDeCuenta();
+            Programa.Respuesta avisos = new Programa.Respuesta(DialogResult.Cancel);
+            EnRedPropia(() => ConServidorFtp("elradfmw", () =>
+            {
+                using (avisos)
+                using (frmCopia f = Programa.NuevaVentana())
+                    Programa.Llamar(f, "bgCrearCuenta_DoWork", null, new DoWorkEventArgs(null));
+            }));
+            Assert.Single(avisos.Mensajes, m => m.StartsWith("No se ha podido conectar con el servidor para crear su cuenta"));
+            Assert.StartsWith("No se ha podido completar el proceso de registro.", avisos.Mensajes.Last());
         }
     }
 }

@@ -1,5 +1,7 @@
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -40,6 +42,38 @@ namespace ZalnoMex.Tests
                 Assert.Equal(enLista - 1, lista.Items.Count);
             }
             File.Delete(Path.Combine(logs, nuevo));
+        }
+
+        [Fact]
+        public void Un_informe_a_medio_mostrar_se_deja_al_elegir_otro_o_al_borrarlo()
+        {
+            Programa.NuevaInstalacion();
+            string logs = Path.Combine(Application.StartupPath, "logs");
+            string largo = "ZalnoMex.exe.20240201101500.log", corto = "ZalnoMex.exe.20240202101500.log";
+            File.WriteAllLines(Path.Combine(logs, largo), Enumerable.Repeat("sent 120 bytes  received 42 bytes", 5000));
+            File.WriteAllText(Path.Combine(logs, corto), "building file list\n");
+            foreach (string rtf in new[] { largo, corto }) File.Delete(Path.Combine(logs, rtf + ".rtf"));
+            using (frmCopia f = Programa.NuevaVentana())
+            {
+                f.Show(); // the worker then writes the report through the window's thread, as when the user picks one
+                Programa.Llamar(f, "menuInformes_ItemClick", null, null);
+                ImageListBoxControl lista = Programa.Campo<ImageListBoxControl>(f, "listaLogs");
+                var ids = ((ListBox)lista).Items.Cast<ImageListBoxItem>().Select(item => ((ListBoxItem)item.Value).getId()).ToList();
+                lista.SelectedIndex = ids.IndexOf(largo);
+                Thread.Sleep(1000); // the worker has begun the report and waits for the window
+
+                lista.SelectedIndex = ids.IndexOf(corto);
+                Programa.Esperar(() => File.Exists(Path.Combine(logs, corto + ".rtf")));
+                Assert.False(File.Exists(Path.Combine(logs, largo + ".rtf")));
+
+                lista.SelectedIndex = ids.IndexOf(largo);
+                Thread.Sleep(1000);
+                Assert.True(Programa.Campo<BackgroundWorker>(f, "bgLogs").IsBusy);
+                using (new Programa.Respuesta(DialogResult.OK))
+                    Programa.Llamar(f, "imgBtnBorrarLogs_Click", null, null);
+                Assert.False(File.Exists(Path.Combine(logs, largo)));
+            }
+            File.Delete(Path.Combine(logs, corto));
         }
     }
 }

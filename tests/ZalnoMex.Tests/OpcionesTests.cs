@@ -75,6 +75,10 @@ namespace ZalnoMex.Tests
                 {
                     C<TextEdit>(f, "txtExtension").Text = ".XyZ";
                     Programa.Llamar(f, "btnNuevo_Click", null, EventArgs.Empty);
+                    C<TextEdit>(f, "txtExtension").Text = "xy";
+                    Programa.Llamar(f, "btnNuevo_Click", null, EventArgs.Empty);
+                    C<ListBox>(f, "listaExtensiones").SelectedItem = "xy";
+                    Programa.Llamar(f, "btnQuitar_Click", null, EventArgs.Empty);
                 }
                 Settings.Default.Reload();
                 using (frmCopia f = Programa.NuevaVentana())

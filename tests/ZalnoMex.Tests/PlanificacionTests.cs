@@ -16,6 +16,7 @@ namespace ZalnoMex.Tests
             {
                 f.adaptarParaWizardInicial(false);
                 Programa.Campo<TextEdit>(f, "txtMenuMinutos").Text = "7";
+                Programa.Campo<TextEdit>(f, "txtMenuMinutos").Text = "siete";
                 Programa.Campo<CheckEdit>(f, "chkCopiarIdle").Checked = false;
                 Programa.Campo<CheckEdit>(f, "chkNovatoMartes").Checked = false;
                 Programa.Campo<TimeEdit>(f, "timeMenuNovato").Time = hora;

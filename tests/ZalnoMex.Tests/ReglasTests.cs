@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace ZalnoMex.Tests
@@ -17,6 +18,21 @@ namespace ZalnoMex.Tests
             Assert.False(Check.EsNumero("1.2.3"));
             Assert.True(Check.EsNumeroPositivo(".5"));
             Assert.False(Check.EsNumeroPositivo("1."));
+        }
+
+        [Fact]
+        public void Check_avisa_de_fechas_y_horas_mal_escritas()
+        {
+            using (Programa.Respuesta avisos = new Programa.Respuesta(DialogResult.OK))
+            using (TextBox campo = new TextBox())
+            {
+                Assert.True(Check.chkFecha("29/02/2024", campo));
+                Assert.False(Check.chkFecha("1a/03/2021", campo));
+                Assert.False(Check.chkFecha("00/03/2021", campo));
+                Assert.True(Check.chkTimestamp("05/03/2021 10:30", campo));
+                Assert.False(Check.chkTimestamp("05/03/2021 10:", campo));
+                Assert.Equal(3, avisos.Mensajes.Count);
+            }
         }
 
         [Fact]
