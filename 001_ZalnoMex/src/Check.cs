@@ -63,7 +63,7 @@ namespace ZalnoMex
             System.Text.RegularExpressions.Regex r2 = new System.Text.RegularExpressions.Regex(@"[0-9]*[.][0-9]*[.][0-9]*");
             System.Text.RegularExpressions.Regex r3 = new System.Text.RegularExpressions.Regex(@"[0-9]*[-][0-9]*[-][0-9]*");
             string ValRegEx = "^([-]|[.]|[-.]|[0-9])[0-9]*[.]*[0-9]+$";
-            string ValRegex2 = @"^([-]|[0-9])[0-9]*$";
+            string ValRegex2 = @"^[-]?[0-9]+$";
             System.Text.RegularExpressions.Regex r4 = new System.Text.RegularExpressions.Regex("("+ValRegEx+")|("+ValRegex2+")");
 
             return (!r1.IsMatch(texto) && !r2.IsMatch(texto) && !r3.IsMatch(texto) && r4.IsMatch(texto));

@@ -45,8 +45,8 @@ namespace ZalnoMex
             // en el caso de que el background worker no haya sido cancelado, proseguimos con el showLog
             if (!bgLogs.CancellationPending)
             {
-                // Obtengo el log seleccionado
-                String logFile = ((ListBoxItem) listaLogs.SelectedValue).getId();
+                // Obtengo el log seleccionado, que listaLogs_SelectedIndexChanged pasa al worker
+                String logFile = (String) e.Argument;
 
                 FileInfo file = new FileInfo(Application.StartupPath + @"\logs\" + logFile);
                 FileInfo rtffile = new FileInfo(file.FullName + ".rtf");
@@ -55,7 +55,7 @@ namespace ZalnoMex
                 if (file.Length > 0)
                 {
                     // Con esto minimizamos los cambios vistos por el usuario
-                    rtfLogs.SuspendLayout();
+                    if (rtfLogs.InvokeRequired) rtfLogs.Invoke(new MethodInvoker(rtfLogs.SuspendLayout)); else rtfLogs.SuspendLayout();
 
                     // Si no existia el rtf o está desactualizado, entonces lo generamos y guardamos
                     if (!rtffile.Exists || rtffile.LastWriteTime < file.LastWriteTime)
@@ -118,7 +118,7 @@ namespace ZalnoMex
                         manipularLogRTFThreadSafe(rtffile.FullName, true);
                     }
 
-                    rtfLogs.ResumeLayout();
+                    if (rtfLogs.InvokeRequired) rtfLogs.Invoke(new MethodInvoker(rtfLogs.ResumeLayout)); else rtfLogs.ResumeLayout();
 
                     try
                     {
@@ -333,12 +333,14 @@ namespace ZalnoMex
 
                 // Borrar archivo .log si la antigüedad pasa el limite impuesto
                 if (archivo.CreationTime.AddDays(Settings.Default.logAutoClear) < DateTime.Now)
+                {
                     archivo.Delete();
 
-                // Borrar el archivo .log.rtf asociado si existe
-                FileInfo rtfFile = new FileInfo(archivo.FullName + ".rtf");
-                if (rtfFile.Exists)
-                    rtfFile.Delete();
+                    // Borrar el archivo .log.rtf asociado si existe
+                    FileInfo rtfFile = new FileInfo(archivo.FullName + ".rtf");
+                    if (rtfFile.Exists)
+                        rtfFile.Delete();
+                }
 
             }
         }
@@ -400,10 +402,10 @@ namespace ZalnoMex
                 if (debug == null)
                     debug = new List<string>();
 
-                debug.Add(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "]: " + i.ToString());
+                debug.Add(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "]: " + i.ToString());
             }
 
-            Debug.WriteLine(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "]: " + i.ToString());
+            Debug.WriteLine(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "]: " + i.ToString());
             if (debug != null && debug.Count > 10000)
                 Flush();
         }
@@ -418,10 +420,10 @@ namespace ZalnoMex
                 if (debug == null)
                     debug = new List<string>();
 
-                debug.Add(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "]: " + e.ToString());
+                debug.Add(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "]: " + e.ToString());
             }
 
-            Debug.WriteLine(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "]: " + e.ToString());
+            Debug.WriteLine(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "]: " + e.ToString());
             if (debug != null && debug.Count > 10000)
                 Flush();
         }
@@ -436,11 +438,11 @@ namespace ZalnoMex
                 if (debug == null)
                     debug = new List<string>();
 
-                debug.Add(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "]: " + s);
+                debug.Add(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "]: " + s);
             }
 
 
-            Debug.WriteLine(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "]: " + s);
+            Debug.WriteLine(stackFrame.GetMethod().Name + " [" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "]: " + s);
             if (debug != null && debug.Count > 10000)
                 Flush();
         }

@@ -19,7 +19,7 @@ namespace ZalnoMex
             StringBuilder builder = new StringBuilder();
             for (int i = 0; i < size; i++)
             {
-                builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(25 * _random.NextDouble() + 65))));
+                builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(26 * _random.NextDouble() + 65))));
             }
             return builder.ToString();
         }
@@ -28,7 +28,7 @@ namespace ZalnoMex
             StringBuilder builder = new StringBuilder();
             for (int i = 0; i < size; i++)
             {
-                builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(25 * _random.NextDouble() + 97))));
+                builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(26 * _random.NextDouble() + 97))));
             }
             return builder.ToString();
         }
@@ -37,7 +37,7 @@ namespace ZalnoMex
             StringBuilder builder = new StringBuilder();
             for (int i = 0; i < size; i++)
             {
-                builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(9 * _random.NextDouble() + 48))));
+                builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(10 * _random.NextDouble() + 48))));
             }
             return builder.ToString();
         }
@@ -52,13 +52,13 @@ namespace ZalnoMex
                 switch ((int)Math.Floor(100 * _random.NextDouble()) % 3)
                 {
                     case 0:
-                        builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(25 * _random.NextDouble() + 65))));
+                        builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(26 * _random.NextDouble() + 65))));
                         break;
                     case 1:
-                        builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(25 * _random.NextDouble() + 97))));
+                        builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(26 * _random.NextDouble() + 97))));
                         break;
                     default:
-                        builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(9 * _random.NextDouble() + 48))));
+                        builder.Append(Convert.ToChar(Convert.ToInt32(Math.Floor(10 * _random.NextDouble() + 48))));
                         break;
                 }
             }

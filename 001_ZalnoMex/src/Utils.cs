@@ -49,7 +49,8 @@ namespace ZalnoMex {
 		}
 
 		/// <summary>
-		/// Null when no mismatch occurs within the shorter length; "/a/x1" and "/a/y2" give "/a".
+		/// Null when no mismatch occurs within the shorter length; "/a/x1" and "/a/y2" give "/a", and
+		/// "ab" and "ac", with no folder in common, give "".
 		/// </summary>
 		public static string inicioComun(string s1, string s2) {
 			string res = null;
@@ -64,7 +65,7 @@ namespace ZalnoMex {
 				if (res.EndsWith("/"))
 					res = res.Substring(0, res.Length - 1);
 				else
-					res = res.Substring(0, res.LastIndexOf("/"));
+					res = res.Substring(0, System.Math.Max(0, res.LastIndexOf("/")));
 			}
 
 			return res;

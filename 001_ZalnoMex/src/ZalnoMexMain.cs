@@ -58,7 +58,7 @@ namespace ZalnoMex
             Task tarea = tareas.newTarea("RENVIZO Copia de Seguridad Online Task");
 
             if (Properties.Settings.Default.winUser == null ||
-                Properties.Settings.Default.winUser.Trim().Length > 0)
+                Properties.Settings.Default.winUser.Trim().Length == 0)
             {
                 //Realizar el pedir Usuario y password de windows
                 frmWinUser dialogU = new frmWinUser();
@@ -349,11 +349,13 @@ namespace ZalnoMex
                 procCallKeygen.WaitForExit();
                 SelectiveDebug.WriteLine("ACABA KEYGEN");
                 Thread.Sleep(2000);
+                claveUsuario.Refresh();
+                clavePubUsuario.Refresh();
                 return claveUsuario.Exists && clavePubUsuario.Exists;
             }
             else
             {
-                return false;
+                return true;
             }
         }
 
@@ -919,6 +921,7 @@ namespace ZalnoMex
                     catch (Exception ex2)
                     {
                         SelectiveDebug.WriteLine("IGNORADO: " + ex2.Message);
+                        isConnected = false;
                     }
                 }
             }
@@ -932,9 +935,9 @@ namespace ZalnoMex
             {
                 try
                 {
-                    WebClient wClient = new WebClient();
-                    byte[] versionData = wClient.DownloadData("http://www.backup-service.example/descarga/version.number");
-                    wClient.Dispose();
+                    byte[] versionData;
+                    using (WebClient wClient = new WebClient())
+                        versionData = wClient.DownloadData("http://www.backup-service.example/descarga/version.number");
 
                     //Crear el array de caracteres de la cadena con la version obtenida
                     StringBuilder stringBuilder = new StringBuilder(versionData.Length);

@@ -25,7 +25,7 @@ namespace ZalnoMex
                 // Guardo los cambios en la copia de SEGURIDAD DE INICIO RAPIDO
                 if (modo == 4)
                 {
-                    if (timePlanSemana.EditValue != null)
+                    if (timeMenuNovato.EditValue != null)
                         Properties.Settings.Default.backupWeekTime = timeMenuNovato.Time;
                 }
                 else
@@ -226,7 +226,7 @@ namespace ZalnoMex
                     else busyBar.Text = "Creando cuenta de usuario. Finalizará en menos de 2 minutos.";
 
                     SelectiveDebug.WriteLine(busyBar.Text);
-                    bgCrearCuenta.RunWorkerAsync(); //CREAR CUENTA DE USUARIO.
+                    bgCrearCuenta.RunWorkerAsync(txtBienvenido.Text); //CREAR CUENTA DE USUARIO.
                     SelectiveDebug.WriteLine("FIN DE THREAD BGCREARCUENTA");
                 }
             }
@@ -397,7 +397,7 @@ namespace ZalnoMex
             {
                 SelectiveDebug.WriteLine("DENTRO1");
                 creacionCuentaEnEjecucionThreadSafe(true);
-                nombreArchivoCreacion = ZalnoMexMain.crearCuentaUsuario(txtBienvenido.Text);
+                nombreArchivoCreacion = ZalnoMexMain.crearCuentaUsuario((string)e.Argument);
                 bool correcto = false;
 
                 int numeroIteraciones = 10;
@@ -490,7 +490,7 @@ namespace ZalnoMex
                     }
                 }
                 SelectiveDebug.WriteLine("DENTRO9");
-                if (res == null)
+                if (res == null || !correcto)
                 {
                     SelectiveDebug.WriteLine("DENTRO10");
                     XtraMessageBox.Show("No se ha podido completar el proceso de registro." + Environment.NewLine + "Por favor, compruebe la conexión a Internet, su configuración de cortafuegos o reincie la aplicación pasados unos minutos y vuelva a intentarlo.", "Proceso de registro incompleto", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -378,9 +378,9 @@ namespace ZalnoMex
             }
             catch (System.IO.IOException exception)
             {
-                // Only IOException is caught and then discarded, so the preferences below are
-                // still saved; other exception types end the handler before saving.
-                exception.ToString();
+                // Only IOException is caught and shown, and the preferences below are still
+                // saved; other exception types end the handler before saving.
+                XtraMessageBox.Show("No se pudo guardar la lista de carpetas y archivos a copiar: " + exception.Message, "Error al guardar la configuración", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             Properties.Settings.Default.isChkPerfil = chkDocumentosIN.Checked;

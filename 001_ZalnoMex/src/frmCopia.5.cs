@@ -144,10 +144,10 @@ namespace ZalnoMex
                     string fPath = f.Path.ToLower().Replace("/", "\\");
                     SelectiveDebug.WriteLine("+nombr+" + t.FullPath);
                     SelectiveDebug.WriteLine("-rutaf-" + fPath);
-                    // This is a prefix test. At the last segment the exact Equals below decides,
-                    // and a prefix-only match lets the loop continue. At intermediate segments the
-                    // first prefix match is followed.
-                    if (fPath.StartsWith(parte))
+                    // Only the folder itself matches: a sibling whose name merely begins with the
+                    // same text, such as "c:\docs2" for "c:\docs", is passed over. A path written with
+                    // a final separator leaves an empty last part, which any folder here matches.
+                    if (fPath.Equals(parte) || (parte.EndsWith("\\") && fPath.StartsWith(parte)))
                     {
                         encontrado2 = true;
                         if (restante.IndexOf("\\") < 0)
@@ -179,9 +179,8 @@ namespace ZalnoMex
                         }
                     }
                 }
-                // encontrado2 is set by a prefix match alone, so no warning is shown when only a
-                // longer sibling name matched at the last level.
-                if (!encontrado2 && !parte.Contains("*"))
+                // A parent with no children has already been warned about above.
+                if (!encontrado2 && !parte.Contains("*") && nodos.Count > 0)
                 {
                     SelectiveDebug.WriteLine("AVISO2: %" + parte + "%");
                     XtraMessageBox.Show("La ruta " + parte + " no está disponible. Se ha eliminado de la configuración de copia. Si la ruta vuelve a estar disponible podrá volver a configurar la copia en ese momento.", "Ruta inaccesible", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -274,7 +273,7 @@ namespace ZalnoMex
             txtExtension.Text = txtExtension.Text.Replace(";", "").Replace(":", "").Replace(".", "");
             if (txtExtension.Text.Length > 0)
             {
-                if (buscarExtension(listaExtensiones, txtExtension.Text) == -1)
+                if (buscarExtension(listaExtensiones, txtExtension.Text.ToLower()) == -1)
                 {
                     listaExtensiones.Items.Add(txtExtension.Text.ToLower());
                     string extensionesPersonales = Properties.Settings.Default.extensionesPersonales;
@@ -432,7 +431,7 @@ namespace ZalnoMex
                     Application.DoEvents();
                     Thread.Sleep(20);
                 }
-                if (!bgLogs.IsBusy) bgLogs.RunWorkerAsync();
+                if (!bgLogs.IsBusy) bgLogs.RunWorkerAsync(((ListBoxItem) listaLogs.SelectedValue).getId());
             }
         }
 

@@ -375,7 +375,7 @@ namespace ZalnoMex
                             res = true;    //es idéntica
                             break;
                         }
-                        else if (carpetaOriginal.StartsWith(linea.Trim().ToLower()))
+                        else if (carpetaOriginal.StartsWith(linea.Trim().ToLower() + "/"))
                         {
                             res = true;    //es un subdirectorio
                             break;
@@ -659,7 +659,10 @@ namespace ZalnoMex
 
         private void animador_Tick(object sender, EventArgs e)
         {
-            // Three-frame cycle. Any value other than 1 or 2 restarts at frame 1.
+            // Three-frame cycle. Any value other than 1 or 2 restarts at frame 1. Each frame is a new
+            // image and icon, so the ones shown are released first.
+            imgStatusEnEjecucion.Image.Dispose();
+            sysTrayIcon.Icon.Dispose();
             if (frameAnimacion == 1)
             {
                 frameAnimacion = 2;
