@@ -50,7 +50,7 @@ namespace ZalnoMex {
 
 		/// <summary>
 		/// Null when no mismatch occurs within the shorter length; "/a/x1" and "/a/y2" give "/a", and
-		/// "ab" and "ac", with no folder in common, give "".
+		/// "ax1" and "ay2", with no folder in common, give "".
 		/// </summary>
 		public static string inicioComun(string s1, string s2) {
 			string res = null;
