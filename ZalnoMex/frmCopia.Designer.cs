@@ -814,12 +814,12 @@ namespace ZalnoMex
             this.c1SizerIconosNovato.Controls.Add(this.lblImgComprimidos);
             this.c1SizerIconosNovato.Controls.Add(this.lblImgEjecutables);
             this.c1SizerIconosNovato.Controls.Add(this.imgEjecutables);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeComponentNovato();
+            this.InitializeComponentPlanificacion();
+            this.InitializeComponentPaneles();
+            this.InitializeComponentConfiguracion();
+            this.InitializeComponentAsistente();
+            this.InitializeComponentMenus();
         }
 
 		#endregion

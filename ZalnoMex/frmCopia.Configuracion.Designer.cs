@@ -4,7 +4,7 @@ namespace ZalnoMex
     {
         #region Windows Form Designer generated code
 
-        private void InitializeComponentPart5()
+        private void InitializeComponentConfiguracion()
         {
             // 
             // chkImg

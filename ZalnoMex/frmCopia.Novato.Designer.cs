@@ -1,7 +1,7 @@
 namespace ZalnoMex
 {
 partial class frmCopia {
-    private void InitializeComponentPart2() {
+    private void InitializeComponentNovato() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCopia));
             DevExpress.Utils.SuperToolTip superToolTip3 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem2 = new DevExpress.Utils.ToolTipTitleItem();

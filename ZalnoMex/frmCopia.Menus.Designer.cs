@@ -2,7 +2,7 @@ namespace ZalnoMex
 {
     public partial class frmCopia : DevExpress.XtraEditors.XtraForm
     {
-        private void InitializeComponentPart7()
+        private void InitializeComponentMenus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCopia));
             this.labelControl5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;

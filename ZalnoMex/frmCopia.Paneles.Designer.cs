@@ -8,7 +8,7 @@ namespace ZalnoMex
 
 	public partial class frmCopia : DevExpress.XtraEditors.XtraForm
 	{
-          private void InitializeComponentPart4()
+          private void InitializeComponentPaneles()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCopia));
             DevExpress.Utils.SuperToolTip superToolTip4 = new DevExpress.Utils.SuperToolTip();

@@ -29,7 +29,7 @@ namespace ZalnoMex
         /// Wizard pages share one position and size; only panelWizard0 starts visible, so steps
         /// switch by toggling Visible.
         /// </summary>
-        void InitializeComponentPart6()
+        void InitializeComponentAsistente()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCopia));
             DevExpress.Utils.SuperToolTip superToolTip43 = new DevExpress.Utils.SuperToolTip();
