@@ -200,7 +200,7 @@ namespace ZalnoMex
             Settings.Default.showSplash = chkSplash.Checked;
             Settings.Default.enviarLogsEmail = chkLogsPorEmail.Checked;
             Settings.Default.sftpTipoADSL = Convert.ToInt32(radioADSL.EditValue);
-            Settings.Default.sftpPorcentajeSubida = Convert.ToInt32(trackBandwidth.Value);
+            Settings.Default.sftpPorcentajeSubida = trackBandwidth.Value;
 
             recalcularBandWidth();
 
@@ -458,7 +458,7 @@ namespace ZalnoMex
                     tw = new StreamWriter(Application.StartupPath + @"\debug.log", true);
 
                     for (int i = 0; i < debug.Count; i++)
-                        tw.WriteLine(debug[i].ToString());
+                        tw.WriteLine(debug[i]);
 
                     debug.Clear();
                 }

@@ -444,7 +444,7 @@ namespace ZalnoMex
             }
             finally
             {
-                if (creandote != null) ((IDisposable)creandote).Dispose();
+                if (creandote != null) creandote.Dispose();
             }
             if (pass != null && pass.Trim().Length > 0)
             {
@@ -453,11 +453,10 @@ namespace ZalnoMex
                 {
                     creandote.Write(MD5Crypt.crypt(pass, "SALT_PLACEHOLDER"));
                     creandote.Close();
-                    exito = exito;
                 }
                 finally
                 {
-                    if (creandote != null) ((IDisposable)creandote).Dispose();
+                    if (creandote != null) creandote.Dispose();
                 }
             }
             return exito;
@@ -487,7 +486,7 @@ namespace ZalnoMex
             if (exito)
             {
                 SelectiveDebug.WriteLine("Archivo creado");
-                FtpClient ftpRequest = new FtpClient("ftp.backup-service.example", Int32.Parse("21"));
+                FtpClient ftpRequest = new FtpClient("ftp.backup-service.example", 21);
                 ftpRequest.FileTransferType = TransferType.Binary;
                 ftpRequest.DataTransferMode = TransferMode.Passive;
                 ftpRequest.TcpTimeout = 30000;
@@ -634,7 +633,7 @@ namespace ZalnoMex
                             )
                         {
                             fechaUltimoAvisoQuota = DateTime.Now.Date;
-                            DevExpress.XtraEditors.XtraMessageBox.Show("Sólo quedan " + Convert.ToString(espacioRestante / 1024).ToString() + "MB libres de espacio para copias en el servidor. Puede ampliarlo contratando más espacio.", "Alerta: poco espacio para copias", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            DevExpress.XtraEditors.XtraMessageBox.Show("Sólo quedan " + Convert.ToString(espacioRestante / 1024) + "MB libres de espacio para copias en el servidor. Puede ampliarlo contratando más espacio.", "Alerta: poco espacio para copias", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                     }
 
@@ -896,7 +895,7 @@ namespace ZalnoMex
                 try
                 {
                     System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient(
-                        "server1.backup-service.example", Convert.ToInt32("55022")
+                        "server1.backup-service.example", 55022
                         );
                     client.Close();
                     isConnected = true;
@@ -911,7 +910,7 @@ namespace ZalnoMex
                     try
                     {
                         System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient(
-                            "server2.backup-service.example", Convert.ToInt32("55022")
+                            "server2.backup-service.example", 55022
                             );
                         client.Close();
                         isConnected = true;

@@ -384,7 +384,7 @@ namespace ZalnoMex
 				process.StartInfo.Arguments = " -s -t 0 ";
 				process.Start();
 				Thread.Sleep(2000);
-				Process execInput = Process.Start("shutdown.exe", " -s -t0 ");
+				Process.Start("shutdown.exe", " -s -t0 ");
             }
         }
 
@@ -415,7 +415,7 @@ namespace ZalnoMex
                 {
                     try
                     {
-                        Starksoft.Net.Ftp.FtpClient ftpClient = new Starksoft.Net.Ftp.FtpClient("ftp.backup.example", int.Parse("21"));
+                        Starksoft.Net.Ftp.FtpClient ftpClient = new Starksoft.Net.Ftp.FtpClient("ftp.backup.example", 21);
                         ftpClient.FileTransferType = Starksoft.Net.Ftp.TransferType.Binary;
                         ftpClient.DataTransferMode = Starksoft.Net.Ftp.TransferMode.Passive;
                         ftpClient.TcpTimeout = 30000;

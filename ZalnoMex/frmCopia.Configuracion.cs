@@ -526,8 +526,7 @@ namespace ZalnoMex
         {
             // Builds a case-insensitive character-class pattern, e.g. "mp3" gives "[mM][pP][33]".
             StringBuilder sb = new StringBuilder("");
-            char[] dig = arg.ToCharArray();
-            foreach (char c in dig)
+            foreach (char c in arg)
             {
                 sb.Append("[").Append(c.ToString().ToLower()).Append(c.ToString().ToUpper()).Append("]");
             }
@@ -580,13 +579,13 @@ namespace ZalnoMex
         private void treeView_KeyDown(object sender, KeyEventArgs e)
         {
             // F5;
-            if (((Keys)e.KeyCode).Equals(Keys.F5)) initTreeViewInc();
+            if (e.KeyCode.Equals(Keys.F5)) initTreeViewInc();
         }
 
         private void treeView2_KeyDown(object sender, KeyEventArgs e)
         {
             // F5;
-            if (((Keys)e.KeyCode).Equals(Keys.F5)) initTreeViewExc();
+            if (e.KeyCode.Equals(Keys.F5)) initTreeViewExc();
         }
 
         private void treeView_BeforeCheck(object sender, TreeViewCancelEventArgs e)

@@ -388,7 +388,7 @@ namespace ZalnoMex
 					}
 					finally
 					{
-						if (sr != null) ((IDisposable)sr).Dispose();
+						if (sr != null) sr.Dispose();
 					}
 				}
 				else
@@ -418,7 +418,7 @@ namespace ZalnoMex
 					}
 					finally
 					{
-						if (sr != null) ((IDisposable)sr).Dispose();
+						if (sr != null) sr.Dispose();
 					}
 				}
 			}
