@@ -345,14 +345,14 @@ namespace ZalnoMex
                         {
                             switch (i)
                             {
-                                case 3: if (!Properties.Settings.Default.isChkExtAudio) escribirExtensiones(3); break;
-                                case 1: if (!Properties.Settings.Default.isChkExtPelis) escribirExtensiones(1); break;
-                                case 4: if (!Properties.Settings.Default.isChkExtComprimidos) escribirExtensiones(4); break;
-                                case 7: if (!Properties.Settings.Default.isChkExtEmail) escribirExtensiones(7); break;
-                                case 2: if (!Properties.Settings.Default.isChkExtDocs) escribirExtensiones(2); break;
-                                case 0: if (!Properties.Settings.Default.isChkExtImagenes) escribirExtensiones(0); break;
-                                case 6: if (!Properties.Settings.Default.isChkExtFavoritos) escribirExtensiones(6); break;
-                                case 5: if (!Properties.Settings.Default.isChkExtExes) escribirExtensiones(5); break;
+                                case Extensiones.EXT_AUDIO: if (!Properties.Settings.Default.isChkExtAudio) escribirExtensiones(Extensiones.EXT_AUDIO); break;
+                                case Extensiones.EXT_VIDEO: if (!Properties.Settings.Default.isChkExtPelis) escribirExtensiones(Extensiones.EXT_VIDEO); break;
+                                case Extensiones.EXT_COMPRIMIDOS: if (!Properties.Settings.Default.isChkExtComprimidos) escribirExtensiones(Extensiones.EXT_COMPRIMIDOS); break;
+                                case Extensiones.EXT_EMAIL: if (!Properties.Settings.Default.isChkExtEmail) escribirExtensiones(Extensiones.EXT_EMAIL); break;
+                                case Extensiones.EXT_DATOS: if (!Properties.Settings.Default.isChkExtDocs) escribirExtensiones(Extensiones.EXT_DATOS); break;
+                                case Extensiones.EXT_IMAGEN: if (!Properties.Settings.Default.isChkExtImagenes) escribirExtensiones(Extensiones.EXT_IMAGEN); break;
+                                case Extensiones.EXT_INTERNET: if (!Properties.Settings.Default.isChkExtFavoritos) escribirExtensiones(Extensiones.EXT_INTERNET); break;
+                                case Extensiones.EXT_SISTEMA: if (!Properties.Settings.Default.isChkExtExes) escribirExtensiones(Extensiones.EXT_SISTEMA); break;
                             }
                     
                         }
