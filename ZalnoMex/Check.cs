@@ -160,9 +160,9 @@ namespace ZalnoMex
         /// </summary>
         private static int esBisiesto(int anio)
         {
-            int diasAnio;
-            if (((anio % 4 == 0) && ((anio % 100 != 0) || (anio % 400 == 0)))) diasAnio = 1; else diasAnio = 0;
-            return diasAnio;
+            int diaExtra;
+            if (((anio % 4 == 0) && ((anio % 100 != 0) || (anio % 400 == 0)))) diaExtra = 1; else diaExtra = 0;
+            return diaExtra;
         }
 
         private static bool diaCorrecto(int dia, int mes, int anio)

@@ -585,7 +585,7 @@ namespace ZalnoMex
                 {
                     String linea;
 
-                    String[] linea2;
+                    String[] campos;
                     while (!sr.EndOfStream)
                     {
                         linea = sr.ReadLine();
@@ -599,12 +599,12 @@ namespace ZalnoMex
 
                                 //Des/mont  FileSystem  kbytes    quota   limite   caducidad p
 
-                                //linea2[1] espacio usado, [3] espacio total, [4] num archivos
-                                linea2 = linea.Trim().Split(new Char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                                foreach (string valor in linea2) SelectiveDebug.WriteLine("VALOR=" + valor);
-                                Properties.Settings.Default.quotaMax = Convert.ToInt64(linea2[3].Replace("*", ""));
-                                Properties.Settings.Default.quotaUsada = Convert.ToInt64(linea2[1].Replace("*", ""));
-                                Properties.Settings.Default.quotaFiles = Convert.ToInt64(linea2[4].Replace("*", ""));
+                                //campos[1] espacio usado, [3] espacio total, [4] num archivos
+                                campos = linea.Trim().Split(new Char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                                foreach (string valor in campos) SelectiveDebug.WriteLine("VALOR=" + valor);
+                                Properties.Settings.Default.quotaMax = Convert.ToInt64(campos[3].Replace("*", ""));
+                                Properties.Settings.Default.quotaUsada = Convert.ToInt64(campos[1].Replace("*", ""));
+                                Properties.Settings.Default.quotaFiles = Convert.ToInt64(campos[4].Replace("*", ""));
                                 Properties.Settings.Default.Save();
                             }
                             catch (FormatException ex)
@@ -684,10 +684,10 @@ namespace ZalnoMex
 
         private static void loadPassFile()
         {
-            FileInfo fileExpire = new FileInfo(Application.StartupPath + "\\.pass");
-            if (fileExpire.Exists)
+            FileInfo filePass = new FileInfo(Application.StartupPath + "\\.pass");
+            if (filePass.Exists)
             {
-                using (StreamReader sr = new StreamReader(fileExpire.FullName))
+                using (StreamReader sr = new StreamReader(filePass.FullName))
                 {
                     String leido = sr.ReadToEnd();
                     Properties.Settings.Default.sftpPassword = leido.Trim().Replace("\n", "");
@@ -695,7 +695,7 @@ namespace ZalnoMex
                     sr.Close();
                     try
                     {
-                        fileExpire.Delete();
+                        filePass.Delete();
                     }
                     catch (Exception ex)
                     {

@@ -202,17 +202,17 @@ namespace ZalnoMex
             else if (panelWizard1.Visible)
             {
                 SelectiveDebug.WriteLine(".");
-                bool check2 = false;
+                bool emailCompatible = false;
                 txtEmail.Text = txtEmail.Text.Trim();
-                check2 = (txtEmailWizard.Text.Length <= 27);
-                check2 = check2 && (txtEmailWizard.Text.Length ==
+                emailCompatible = (txtEmailWizard.Text.Length <= 27);
+                emailCompatible = emailCompatible && (txtEmailWizard.Text.Length ==
                     txtEmailWizard.Text.Replace(" ", "").Replace(";", "").Replace(":", "").Replace("ñ", "").Replace("Ñ", "").Replace("á", "").Replace("Á", "").Replace("é", "").Replace("É", "").Replace("í", "").Replace("Í", "").Replace("ó", "").Replace("Ó", "").Replace("ú", "").Replace("Ú", "").Replace("ü", "").Replace("Ü", "").Replace("è", "").Replace("È", "").Replace("ô", "").Replace("Ô", "").Length);
-                check2 = check2 && (txtEmailWizard.Text.Length > txtEmailWizard.Text.Replace("@", "").Length);
-                check2 = check2 && (txtEmailWizard.Text.Length > txtEmailWizard.Text.Replace(".", "").Length);
-                if (!check2)
+                emailCompatible = emailCompatible && (txtEmailWizard.Text.Length > txtEmailWizard.Text.Replace("@", "").Length);
+                emailCompatible = emailCompatible && (txtEmailWizard.Text.Length > txtEmailWizard.Text.Replace(".", "").Length);
+                if (!emailCompatible)
                     XtraMessageBox.Show("La dirección de correo electrónico introducida contiene caracteres no permitidos o es demasiado larga para ser compatible con este sistema. Por favor, utilice una dirección compatible.", "Dirección de correo electrónico incompatible", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                if (check2 && Check.chkEmail(txtEmailWizard.Text, txtEmail))
+                if (emailCompatible && Check.chkEmail(txtEmailWizard.Text, txtEmail))
                 {
                     Properties.Settings.Default.sftpEmail = txtEmailWizard.Text.ToLower();
                     Properties.Settings.Default.Save();

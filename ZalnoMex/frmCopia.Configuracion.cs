@@ -120,11 +120,11 @@ namespace ZalnoMex
 
                 // Configuraciones adicionales
                 memoConfiguracion.Text += "No se copiarán los archivos de tipo: ";
-                string extesiones = "";
+                string extensiones = "";
                 foreach (string ext in listaExtensiones.Items)
-                    extesiones += Traducir(ext) + ", ";
+                    extensiones += Traducir(ext) + ", ";
                 // Removes the trailing ", "; with no extensions only the heading is shown.
-                if (extesiones.Length > 2) memoConfiguracion.Text += extesiones.Substring(0, extesiones.Length - 2);
+                if (extensiones.Length > 2) memoConfiguracion.Text += extensiones.Substring(0, extensiones.Length - 2);
 
 
                 // Configuraciones del panel de opciones
@@ -436,13 +436,13 @@ namespace ZalnoMex
             string resultado = "";
             // Every node's Tag must be a Shell32.FolderItem; this cast sits outside the try, as
             // does the drive-letter slice below.
-            Shell32.FolderItem rcfi = (Shell32.FolderItem)nodo.Tag;
+            Shell32.FolderItem carpeta = (Shell32.FolderItem)nodo.Tag;
 
             // A checked node yields one line for its whole subtree and its children are not
             // visited; an unchecked node is searched for checked descendants.
             if (nodo.Checked)
             {
-                string ruta = rcfi.Path;
+                string ruta = carpeta.Path;
                 if (ruta.Contains(":"))
                 {
                     // Keeps the drive letter and colon, lowercased, then the path from the first
@@ -481,11 +481,11 @@ namespace ZalnoMex
         private string carpetasMarcadasAux(TreeNode nodo, string instruccion, string final)
         {
             string resultado = "";
-            Shell32.FolderItem rcfi = (Shell32.FolderItem)nodo.Tag;
+            Shell32.FolderItem carpeta = (Shell32.FolderItem)nodo.Tag;
 
             if (nodo.Checked)
             {
-                string ruta = rcfi.Path;
+                string ruta = carpeta.Path;
                 if (ruta.Contains(":"))
                 {
                     string letra = ruta.Substring(ruta.IndexOf(":") - 1, 2).ToLower();

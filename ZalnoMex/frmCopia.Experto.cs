@@ -48,7 +48,7 @@ namespace ZalnoMex
             if(unidad == null)
             {
                 // compruébese primero que exista la unidad de disco
-                bool encontradoB = false;
+                bool unidadEncontrada = false;
                 // The trailing backslash makes every remaining segment end in "\", which the else
                 // branch relies on to cut one segment per call. A "/" counts as "\".
                 restante = restante.ToLower().Replace("/", "\\") + "\\";
@@ -80,7 +80,7 @@ namespace ZalnoMex
                     }
                     if ((fPath.StartsWith(unidad) || fPath.Contains(unidad)))
                     {
-                        encontradoB = true;
+                        unidadEncontrada = true;
                         // When only the drive was given, restante is empty at this point. The
                         // drive node itself gets the check, and the loop goes on without a break.
                         if (restante.IndexOf("\\") < 0)
@@ -112,7 +112,7 @@ namespace ZalnoMex
                 }
                 // Paths containing "*" never raise the missing-drive warning. The message is shown
                 // but nothing is removed from the settings here.
-                if (!encontradoB && !rutaOriginal.Contains("*"))
+                if (!unidadEncontrada && !rutaOriginal.Contains("*"))
                 {
                     SelectiveDebug.WriteLine("AVISO: Unidad de disco no encontrada: " + rutaOriginal);
                     XtraMessageBox.Show("La ruta "+ rutaOriginal +" no está disponible. Se ha eliminado de la configuración de copia. Si la ruta vuelve a estar disponible podrá volver a añadirla en ese momento.", "Unidad de disco ha desaparecido", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -136,7 +136,7 @@ namespace ZalnoMex
                 // "docs" giving "c:\docs". Node paths are compared against it.
                 parte = encontrado + (encontrado.EndsWith("\\") ? "" : "\\") + parte;
                 SelectiveDebug.WriteLine("Parte=" + parte);
-                bool encontrado2 = false;
+                bool carpetaEncontrada = false;
                 foreach (Object o in nodos)
                 {
                     TreeNode t = (TreeNode)o;
@@ -149,7 +149,7 @@ namespace ZalnoMex
                     // a final separator leaves an empty last part, which any folder here matches.
                     if (fPath.Equals(parte) || (parte.EndsWith("\\") && fPath.StartsWith(parte)))
                     {
-                        encontrado2 = true;
+                        carpetaEncontrada = true;
                         if (restante.IndexOf("\\") < 0)
                         {
                             if (fPath.Equals(parte))
@@ -180,7 +180,7 @@ namespace ZalnoMex
                     }
                 }
                 // A parent with no children has already been warned about above.
-                if (!encontrado2 && !parte.Contains("*") && nodos.Count > 0)
+                if (!carpetaEncontrada && !parte.Contains("*") && nodos.Count > 0)
                 {
                     SelectiveDebug.WriteLine("AVISO2: %" + parte + "%");
                     XtraMessageBox.Show("La ruta " + parte + " no está disponible. Se ha eliminado de la configuración de copia. Si la ruta vuelve a estar disponible podrá volver a configurar la copia en ese momento.", "Ruta inaccesible", MessageBoxButtons.OK, MessageBoxIcon.Warning);

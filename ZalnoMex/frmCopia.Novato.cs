@@ -67,15 +67,14 @@ namespace ZalnoMex
                     long percent = (driveInfo.TotalSize - driveInfo.TotalFreeSpace) * 100 / driveInfo.TotalSize;
                     progressConsumoLocal.Position = Convert.ToInt32(percent);
 
-                    // percent_free holds used space in megabytes, not a percentage.
-                    long percent_free = (driveInfo.TotalSize - driveInfo.TotalFreeSpace) / 1048576; //<== 1024 x 1024
+                    long usado = (driveInfo.TotalSize - driveInfo.TotalFreeSpace) / 1048576; //<== 1024 x 1024
                     long t = driveInfo.TotalSize / 1048576; //<== 1024 x 1024
 
                     // One decimal from the remainder, e.g. 2560 MB gives 2 and 512 * 10 / 1024 =
                     // 5, so "2.5 Gb".
-                    string percent_freeS = percent_free >= 1024 ? (percent_free / 1024).ToString() + "." + ((percent_free % 1024) * 10 / 1024).ToString() + " Gb" : percent_free.ToString() + " Mb";
+                    string usadoS = usado >= 1024 ? (usado / 1024).ToString() + "." + ((usado % 1024) * 10 / 1024).ToString() + " Gb" : usado.ToString() + " Mb";
                     string ts =  t >= 1024 ? (t / 1024).ToString() + "." + ((t % 1024) * 10 / 1024).ToString() + " Gb" : t.ToString() + " Mb";
-                    lblConsumoLocal.Text = percent_freeS + " de " + ts + " en la unidad " + Settings.Default.dirCopiaLocal.Substring(0, 1);
+                    lblConsumoLocal.Text = usadoS + " de " + ts + " en la unidad " + Settings.Default.dirCopiaLocal.Substring(0, 1);
                 }
             }
         }
@@ -95,16 +94,16 @@ namespace ZalnoMex
                     imgStatusEnEjecucion.Image = Resources.enEjecucion;
                     sysTrayIcon.Icon = Resources.icono_running0;
 
-                    string ball = "ZalnoMex.com [" + Settings.Default.sftpEmail + "] en ejecución";
+                    string textoIcono = "ZalnoMex.com [" + Settings.Default.sftpEmail + "] en ejecución";
                     // NotifyIcon.Text throws ArgumentException above 63 characters. The shorter
                     // prefix is tried first, then the text is cut to 60 characters plus "..." to
                     // total exactly 63.
-                    if (ball.Length > 63)
+                    if (textoIcono.Length > 63)
                     {
-                        ball = "CSO en ejecución [" + Settings.Default.sftpEmail + "]";
-                        if (ball.Length > 63) ball = ball.Substring(0, 60) + "...";
+                        textoIcono = "CSO en ejecución [" + Settings.Default.sftpEmail + "]";
+                        if (textoIcono.Length > 63) textoIcono = textoIcono.Substring(0, 60) + "...";
                     }
-                    sysTrayIcon.Text = ball;
+                    sysTrayIcon.Text = textoIcono;
                     animador.Start();
                 }
                 else
@@ -112,13 +111,13 @@ namespace ZalnoMex
                     animador.Stop();
                     sysTrayIcon.Icon = Resources.icono;
 
-                    string ball = "ZalnoMex.com [" + Settings.Default.sftpEmail + "] en pausa";
-                    if (ball.Length > 63)
+                    string textoIcono = "ZalnoMex.com [" + Settings.Default.sftpEmail + "] en pausa";
+                    if (textoIcono.Length > 63)
                     {
-                        ball = "CSO en pausa [" + Settings.Default.sftpEmail + "]";
-                        if (ball.Length > 63) ball = ball.Substring(0, 60) + "...";
+                        textoIcono = "CSO en pausa [" + Settings.Default.sftpEmail + "]";
+                        if (textoIcono.Length > 63) textoIcono = textoIcono.Substring(0, 60) + "...";
                     }
-                    sysTrayIcon.Text = ball;
+                    sysTrayIcon.Text = textoIcono;
                     imgStatusEnEjecucion.Image = Resources.parado;
                 }
 
@@ -289,9 +288,9 @@ namespace ZalnoMex
                         rt = rt.AddMinutes(Settings.Default.backupIdleMinutes);
 
                         DateTime resta = rt.Subtract(lastInput);
-                        bool oni = resta.Ticks < Settings.Default.cronUltimaCopia.Ticks;
+                        bool yaCopiado = resta.Ticks < Settings.Default.cronUltimaCopia.Ticks;
 
-                        toca = toca && !oni;
+                        toca = toca && !yaCopiado;
                         SelectiveDebug.WriteLine(Win32.GetLastInputTime() + " - " + Settings.Default.backupIdleMinutes * 60 * 1000 + " - " + (Win32.GetLastInputTime() + Settings.Default.backupIdleMinutes * 60 * 1000) + " ----- " + Settings.Default.cronUltimaCopia.Ticks + " - " + resta.Ticks);
                         SelectiveDebug.WriteLine("Toca2 = " + toca);           
                     }
@@ -351,13 +350,13 @@ namespace ZalnoMex
         {
             // Configured folders are lines of the form "+ path". Both sides are compared in lower
             // case.
-            string carpetaOriginal = "+ " + Traducir(carpeta.ToLower());
+            string lineaCarpeta = "+ " + Traducir(carpeta.ToLower());
             bool res = false;
-            string who = ZalnoMexMain.quitarCharsProblematicos(Environment.UserName.ToLower());
+            string usuario = ZalnoMexMain.quitarCharsProblematicos(Environment.UserName.ToLower());
 
             // One file per Windows user, read with the system ANSI encoding. StreamReader throws
             // FileNotFoundException if the file does not exist.
-            using (StreamReader outputReader = new StreamReader(Application.ExecutablePath + "." + who + ".cfg", System.Text.Encoding.Default))
+            using (StreamReader outputReader = new StreamReader(Application.ExecutablePath + "." + usuario + ".cfg", System.Text.Encoding.Default))
             {
                 while (!outputReader.EndOfStream)
                 {
@@ -370,12 +369,12 @@ namespace ZalnoMex
                     }
                     else
                     {
-                        if (linea.Trim().ToLower().Equals(carpetaOriginal))
+                        if (linea.Trim().ToLower().Equals(lineaCarpeta))
                         {
                             res = true;    //es idéntica
                             break;
                         }
-                        else if (carpetaOriginal.StartsWith(linea.Trim().ToLower() + "/"))
+                        else if (lineaCarpeta.StartsWith(linea.Trim().ToLower() + "/"))
                         {
                             res = true;    //es un subdirectorio
                             break;
